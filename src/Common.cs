@@ -14,7 +14,7 @@ namespace obvalor
         public static string userSessionId = string.Empty;    // 사용자 아이디
         public static string userName = string.Empty;         // 사용자 이름
         public static string gogakNo = string.Empty;          // 전화수신 고객번호
-        public static string postUrl = $@"http://203.0.113.10/postcode3.html";    // 주소API 경로
+        public static string postUrl = System.Configuration.ConfigurationManager.AppSettings["postUrl"];    // 주소API 경로
         public static string ver = $@"Ver.202306.01";    // 버전
         public static int callTimerInterval = 10;
     }

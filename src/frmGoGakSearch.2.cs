@@ -563,7 +563,7 @@ namespace obvalor
                                 query = @"
                                         insert into gogakmng
                                             (gogakno, gogaknm, mobile, address, gogaktype, gogakgrade, writer, isdt, delyn, halinstate, halinprice)
-                                        values('" + Func.GogakNo() + "','" + gogakname + "','" + phoneview + "','" + addr + "','A002,A001','A003,A001','" + Common.userName + "',now(),'N','2',0)";
+                                        values('" + Func.GogakNo() + "','" + gogakname + "','" + phone + "','" + addr + "','A002,A001','A003,A001','" + Common.userName + "',now(),'N','2',0)";
                                 db.Insert(query);
                             }
                         }

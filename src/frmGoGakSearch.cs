@@ -15,7 +15,6 @@ using MySql.Data.MySqlClient;
 using CommonModule;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread;
-using zensaria_SaleCRM;
 
 namespace obvalor
 {

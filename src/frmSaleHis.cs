@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
@@ -10,6 +11,238 @@ namespace obvalor
 {
     public partial class frmSaleHis : Form
     {
+        #region Member Variable Lists
+
+        private System.Data.DataSet _dsUser = new DataSet();
+        private MySqlDataAdapter _adptUser = null;
+        private List<saleTak> _st = new List<saleTak>();
+        private string _sms = string.Empty;     // SMS 양식
+
+        /// <summary>
+        /// 택배 엑셀 한 줄 (같은 받는사람의 판매를 묶음)
+        /// </summary>
+        public class saleTak
+        {
+            public string saleno { get; set; }
+            public string gogakno { get; set; }
+            public string salemobile { get; set; }
+            public string sendgogaknm { get; set; }
+            public string senddt { get; set; }
+            public string recvnm { get; set; }
+            public string recvmobile { get; set; }
+            public string recvaddr { get; set; }
+            public string salesangpumnm { get; set; }
+            public string sangpumoption1 { get; set; }
+            public string route { get; set; }
+            public string saledt { get; set; }
+            public string taknm1 { get; set; }
+            public string taknm2 { get; set; }
+            public string taknm3 { get; set; }
+            public string opCnt { get; set; }
+            public string taknm2_1 { get; set; }
+            public string taknm2_2 { get; set; }
+            public string taknm2_3 { get; set; }
+            public string taknm { get; set; }
+            public string salememo { get; set; }
+            public string gogakgrade { get; set; }
+            public int excelseq { get; set; }
+            public string saleinvoice { get; set; }
+            public int totalprice { get; set; }
+            public int totalcnt { get; set; }
+        }
+
+        #endregion
+
+        public frmSaleHis()
+        {
+            InitializeComponent();
+            Application.Idle += Application_Idle;
+        }
+
+        private void Application_Idle(object sender, EventArgs e)
+        {
+            Application.Idle -= Application_Idle;
+            this.DoInit();
+        }
+
+        private void DoInit()
+        {
+            // 판매경로, 입금상태
+            Func.SetCodeCombo("C005", cbbRoute);
+            Func.SetCodeCombo("C004", cbbInprice);
+
+            // 판매일자는 오늘
+            dtSearchStart.Value = DateTime.Today;
+            dtSearchEnd.Value = DateTime.Today;
+
+            cbSearchStatus1.Checked = true;
+            cbSearchStatus2.Checked = true;
+            cbSearchStatus3.Checked = true;
+            rbPayAll.Checked = true;
+
+            DoSearch();
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            DoSearch();
+        }
+
+        /// <summary>
+        /// 검색조건(엑셀 출력과 같은 조건)에 맞는 판매내역을 fpSpread1에 표시한다.
+        /// </summary>
+        private void DoSearch()
+        {
+            string query = string.Empty;
+            string senddt_s = Func.nullToPer(tbSearchSendDtStart.Text.Trim(), 0);
+            string senddt_e = Func.nullToPer(tbSearchSendDtEnd.Text.Trim(), 0);
+            string inprice = "%";
+            string dtS = string.Empty;
+
+            if (rbPayAll.Checked) inprice = "%";
+            else if (rbPayIn.Checked) inprice = "C004,C002";
+            else if (rbPayOut.Checked) inprice = "C004,C001";
+
+            List<MySqlParameter> p = new List<MySqlParameter>
+            {
+                new MySqlParameter("@sdt", dtSearchStart.Text + " 00:00:00"),
+                new MySqlParameter("@edt", dtSearchEnd.Text + " 23:59:59"),
+                new MySqlParameter("@saleno", Func.nullToPer(tbSearchSaleno.Text.Trim(), 0)),
+                new MySqlParameter("@sangpumcode", Func.nullToPer(tbSearchSangpumCode.Text.Trim(), 0)),
+                new MySqlParameter("@sangpumnm", Func.nullToPer(tbSearchSanpumNm.Text.Trim(), 0)),
+                new MySqlParameter("@gogakno", Func.nullToPer(tbSearchGogakNo.Text.Trim(), 0)),
+                new MySqlParameter("@gogaknm", Func.nullToPer(tbSearchGogakNm.Text.Trim(), 0)),
+                new MySqlParameter("@recvnm", Func.nullToPer(tbSearchRecvNm.Text.Trim(), 0)),
+                new MySqlParameter("@gogakmobile", Func.nullToPer(tbSearchGogakMobile.Text.Trim(), 0).Replace("-", "")),
+                new MySqlParameter("@sendmobile", Func.nullToPer(tbSearchSendMobile.Text.Trim(), 0).Replace("-", "")),
+                new MySqlParameter("@state1", (cbSearchStatus1.Checked) ? "C002,C001" : ""),
+                new MySqlParameter("@state2", (cbSearchStatus2.Checked) ? "C002,C002" : ""),
+                new MySqlParameter("@state3", (cbSearchStatus3.Checked) ? "C002,C003" : ""),
+                new MySqlParameter("@route", Func.nullToPer(cbbRoute.SelectedValue.ToString(), 1)),
+                new MySqlParameter("@inprice", inprice)
+            };
+
+            // 출고일자는 둘 다 있을 때만 (yyMMdd, yyyyMMdd, yyyy-MM-dd)
+            if (!senddt_s.Equals("%") && !senddt_e.Equals("%"))
+            {
+                senddt_s = senddt_s.Replace("-", "");
+                if (senddt_s.Length == 6) senddt_s = "20" + senddt_s;
+
+                senddt_e = senddt_e.Replace("-", "");
+                if (senddt_e.Length == 6) senddt_e = "20" + senddt_e;
+
+                dtS = "replace(a.senddt, '-', '') between @senddt_s and @senddt_e and";
+                p.Add(new MySqlParameter("@senddt_s", senddt_s));
+                p.Add(new MySqlParameter("@senddt_e", senddt_e));
+            }
+
+            using (CommonModule.DbManager dbm = new CommonModule.DbManager())
+            {
+                query = @"select 
+                            date_format(a.saledt, '%Y-%m-%d %H:%i') as saledt,
+                            a.gogakno,
+                            a.senddt,
+                            (select gogaknm from gogakmng where gogakno = a.gogakno) as gogaknm2,
+                            a.salephone,
+                            a.sendmobile,
+                            case 
+                                when a.sendnm is null then (select gogaknm from gogakmng where gogakno = a.gogakno)
+                                when a.sendnm = '' then (select gogaknm from gogakmng where gogakno = a.gogakno)
+                                else a.sendnm
+                            end sendgogaknm,
+                            a.gogaknm as recvnm,
+                            a.salepost,
+                            a.salemobile as recvmobile,
+                            a.saleaddr,
+                            a.saleaddrdetail,
+                            a.sangpumcode,
+                            a.saleprice,
+                            a.salesangpumnm,
+                            a.sangpumoption1,
+                            a.salecnt,
+                            a.salehalin,
+                            (select codename from codemng_s where concat(code_m, ',', code_s) = a.route) as routenm,
+                            a.salepanmaega,
+                            (select codename from codemng_s where concat(code_m, ',', code_s) = a.salestate) as salestatenm,
+                            (select codename from codemng_s where concat(code_m, ',', code_s) = a.inprice) as inpricenm,
+                            a.salememo,
+                            a.salecourier,
+                            a.saleinvoice,
+                            a.saleno,
+                            a.idx
+                        from 
+                            sale a
+                        where
+                            a.saledt between @sdt and @edt and
+                            " + dtS + @"
+                            a.saleno like @saleno and
+                            a.sangpumcode like @sangpumcode and
+                            a.salesangpumnm like concat(@sangpumnm, '%') and
+                            a.gogakno like @gogakno and
+                            a.sendNm like concat('%', @gogaknm, '%') and
+                            a.gogaknm like concat('%', @recvnm, '%') and
+                            replace(a.salemobile,'-','') like concat('%', @gogakmobile, '%') and
+                            replace(a.sendmobile,'-','') like concat('%', @sendmobile, '%') and
+                            ((a.salestate = @state1) or (a.salestate = @state2) or (a.salestate = @state3)) and
+                            a.route like @route and
+                            a.inprice like @inprice and
+                            a.delyn = 'N'
+                        order by 
+                            a.saledt desc, a.saleno desc, a.idx";
+
+                _adptUser = dbm.DataAdapter(query, p.ToArray());
+            }
+
+            if (_dsUser.Tables["salehis"] != null) _dsUser.Tables["salehis"].Clear();
+            _adptUser.Fill(_dsUser, "salehis");
+            fpSpread1_Sheet1.DataSource = _dsUser.Tables["salehis"];
+
+            string[] labels = { "판매일자", "고객번호", "출고일자", "고객명", "전화번호", "보내는사람휴대전화", "보내는사람",
+                                "받는사람", "우편번호", "받는사람휴대전화", "주소", "주소상세", "상품코드", "판매가",
+                                "상품명", "상품옵션", "수량", "할인", "판매경로", "실판매가", "판매상태", "입금상태",
+                                "메모", "택배사", "송장번호", "판매번호", "순번" };
+            for (int i = 0; i < labels.Length && i < fpSpread1_Sheet1.ColumnCount; i++)
+            {
+                fpSpread1_Sheet1.Columns[i].Label = labels[i];
+            }
+        }
+
+        /// <summary>
+        /// 선택한 줄의 입금상태를 바꾸고 재고를 반영한다.
+        /// </summary>
+        private void btnInprice_Click(object sender, EventArgs e)
+        {
+            int row = 0;
+            string saleno = string.Empty;
+            string idx = string.Empty;
+
+            // 현재 선택된 범위를 얻어옴
+            FarPoint.Win.Spread.Model.CellRange cellRange = fpSpread1_Sheet1.GetSelection(0);
+
+            if (cellRange == null) return;
+            if (cbbInprice.SelectedValue == null) return;
+            if (!fpSpread1_Sheet1.RowCount.Equals(0))
+            {
+                if (cellRange.Row >= 0 && cellRange.RowCount > 0)
+                {
+                    row = cellRange.Row;
+                    saleno = fpSpread1_Sheet1.Cells[row, 25].Text;
+                    idx = fpSpread1_Sheet1.Cells[row, 26].Text;
+
+                    using (CommonModule.DbManager dbm = new CommonModule.DbManager())
+                    {
+                        dbm.Update("update sale set inprice = @inprice where saleno = @saleno and idx = @idx",
+                            new MySqlParameter("@inprice", cbbInprice.SelectedValue.ToString()),
+                            new MySqlParameter("@saleno", saleno),
+                            new MySqlParameter("@idx", idx));
+                    }
+
+                    DoStock(saleno, idx);
+                    DoSearch();
+                }
+            }
+        }
+
         /// <summary>
         /// Appends one stock-history row for the sale line (saleno, idx), starting from the newest
         /// stock row of the product's unit; does nothing when either key is empty. The flag
@@ -314,14 +547,13 @@ namespace obvalor
                                 ee = (int.Parse(Func.nullTozero(dr["tak2"].ToString())) * int.Parse(Func.nullTozero(dr["salecnt"].ToString()))).ToString();
 
                                 // A zero quantity is left out of the label, showing only tak1 and
-                                // tak3. The empty ee then makes int.Parse throw at totalcnt after
-                                // the label has already been changed.
+                                // tak3, and counts as 0 in totalcnt.
                                 if (ee.Equals("0")) ee = string.Empty;
 
                                 _st[index - 1].taknm += ";" + dr["tak1"].ToString() + " " + ee + dr["tak3"].ToString();
                                 _st[index - 1].saleno += "," + dr["saleno"].ToString();
                                 _st[index - 1].totalprice = _st[index - 1].totalprice + int.Parse(dr["salepanmaega"].ToString());
-                                _st[index - 1].totalcnt = int.Parse(ee);
+                                _st[index - 1].totalcnt = string.IsNullOrEmpty(ee) ? 0 : int.Parse(ee);
                             }
                             catch (Exception)
                             {
