@@ -284,10 +284,6 @@ namespace obvalor
                         new MySqlParameter("@resale", _reSale ? "Y" : "N"),
                         new MySqlParameter("@excelseq", Convert.ToInt32(c["excelseq"].Value)));
                 }
-
-                // 일부만 저장되었으면 이 판매번호의 줄을 지운다
-                if (!result)
-                    db.Update("delete from sale where saleno = @saleno", new MySqlParameter("@saleno", saleNo));
             }
 
             if (result)

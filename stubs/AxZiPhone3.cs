@@ -31,7 +31,7 @@ namespace AxZIPHONE3Lib
 
     public class AxZiPhone3 : Control, ISupportInitialize
     {
-        public const string LineVariable = "ZIPHONE_LINE";
+        private const string LineVariable = "ZIPHONE_LINE";
         private Timer _timer;
         private string _line;
         private int _read;   // characters of "incoming" already handled

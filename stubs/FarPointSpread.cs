@@ -564,16 +564,15 @@ namespace FarPoint.Win.Spread
             return sheet.DisplayText(row, column);
         }
 
-        private void FillRow(SheetView sheet, int row)
+        private DataGridViewRow NewGridRow(SheetView sheet, int row)
         {
-            DataGridViewRow gr = _grid.Rows[row];
-            for (int c = 0; c < sheet.ColumnCount; c++)
-            {
-                DataGridViewCell cell = gr.Cells[c];
-                cell.Value = GridValue(sheet, row, c);
-                Color back = sheet.Data(row, c).BackColor;
-                if (!back.IsEmpty || cell.HasStyle) cell.Style.BackColor = back;
-            }
+            var values = new object[sheet.ColumnCount];
+            for (int c = 0; c < values.Length; c++) values[c] = GridValue(sheet, row, c);
+            var gr = new DataGridViewRow();
+            gr.CreateCells(_grid, values);
+            for (int c = 0; c < values.Length; c++)
+                if (!sheet.Data(row, c).BackColor.IsEmpty) gr.Cells[c].Style.BackColor = sheet.Data(row, c).BackColor;
+            return gr;
         }
 
         internal void Rebuild(SheetView sheet)
@@ -597,15 +596,7 @@ namespace FarPoint.Win.Spread
                 if (sheet.ColumnCount > 0 && sheet.RowCount > 0)
                 {
                     var rows = new DataGridViewRow[sheet.RowCount];
-                    for (int r = 0; r < rows.Length; r++)
-                    {
-                        var values = new object[sheet.ColumnCount];
-                        for (int c = 0; c < values.Length; c++) values[c] = GridValue(sheet, r, c);
-                        rows[r] = new DataGridViewRow();
-                        rows[r].CreateCells(_grid, values);
-                        for (int c = 0; c < values.Length; c++)
-                            if (!sheet.Data(r, c).BackColor.IsEmpty) rows[r].Cells[c].Style.BackColor = sheet.Data(r, c).BackColor;
-                    }
+                    for (int r = 0; r < rows.Length; r++) rows[r] = NewGridRow(sheet, r);
                     _grid.Rows.AddRange(rows);
                 }
                 ApplySelections(sheet);
@@ -657,8 +648,8 @@ namespace FarPoint.Win.Spread
             {
                 for (int i = 0; i < count; i++)
                 {
-                    if (row + i >= _grid.Rows.Count) _grid.Rows.Add(); else _grid.Rows.Insert(row + i, 1);
-                    FillRow(sheet, row + i);
+                    DataGridViewRow gr = NewGridRow(sheet, row + i);
+                    if (row + i >= _grid.Rows.Count) _grid.Rows.Add(gr); else _grid.Rows.Insert(row + i, gr);
                 }
             }
             finally { _syncing = false; }
