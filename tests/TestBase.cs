@@ -108,7 +108,7 @@ namespace Tests
         public string FileName;
         public Action<Form> OnForm = f => f.Close();
         private readonly System.Threading.Timer _timer;
-        private readonly HashSet<Form> _seen = new HashSet<Form>();
+        private readonly Dictionary<Form, int> _ticks = new Dictionary<Form, int>();
 
         public Dialogs()
         {
@@ -120,10 +120,16 @@ namespace Tests
             Form[] open;
             try { open = Application.OpenForms.Cast<Form>().ToArray(); }
             catch (InvalidOperationException) { return; }
-            foreach (Form f in open)
+            lock (_ticks)
             {
-                if (!f.Modal || !f.Visible || !f.IsHandleCreated || !_seen.Add(f)) continue;
-                f.BeginInvoke((Action)(() => Answer(f)));
+                foreach (Form f in open)
+                {
+                    if (!f.Modal || !f.Visible || !f.IsHandleCreated) continue;
+                    _ticks.TryGetValue(f, out int ticks);
+                    _ticks[f] = ++ticks;
+                    // a dialog is answered once it has settled
+                    if (ticks == 4) f.BeginInvoke((Action)(() => Answer(f)));
+                }
             }
         }
 
@@ -137,10 +143,11 @@ namespace Tests
             }
             else if (f.GetType().Name == "DialogForm")
             {
-                object dialog = Field(f, "owner");
-                ((ComboBox)Field(dialog, "fileNameComboBox")).Text = FileName;
-                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(dialog, new object[] { null, EventArgs.Empty });
+                // the user's file name and OK, as the dialog's own OK button ends it
+                FileDialog dialog = (FileDialog)Field(f, "owner");
+                typeof(FileDialog).GetField("fileNames", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, new[] { FileName });
+                typeof(FileDialog).GetMethod("CleanupOnClose", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, null);
+                f.DialogResult = DialogResult.OK;
             }
             else OnForm(f);
         }
