@@ -5,6 +5,7 @@ set -e
 top=$(cd "$(dirname "$0")/.." && pwd)
 cd "$top"
 scripts/db.sh
+scripts/printer.sh
 dotnet build src/obvalor.csproj -nologo -v q
 export ZIPHONE_LINE=${ZIPHONE_LINE:-$top/.db/line}
 mkdir -p "$ZIPHONE_LINE"

@@ -5,6 +5,7 @@ set -e
 top=$(cd "$(dirname "$0")/.." && pwd)
 cd "$top"
 scripts/db.sh
+scripts/printer.sh
 mariadb --socket=.db/sock -uroot -e "drop database if exists obvalor_test"
 scripts/db.sh obvalor_test
 dotnet build tests/Tests.csproj -nologo -v q

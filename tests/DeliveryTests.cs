@@ -62,12 +62,16 @@ namespace Tests
             Assert.Equal("총합계 : 0", Total(form));
         }
 
-        // btnPrn's preview needs an installed printer (Mono's PreviewPrintController), none here: the image it prints is checked.
         [Fact]
-        public void Print_image_draws_the_calendar_and_its_day_texts()
+        public void Print_previews_the_calendar_image_with_its_day_texts()
         {
             frmDeliveryMngNew form = Open<frmDeliveryMngNew>();
             CustomCalendar cal = Get<CustomCalendar>(form, "customCalendar1");
+            Form preview = null;
+            Dialogs.OnForm = f => { preview = f; f.Close(); };
+            Click(form, "btnPrn_Click");
+            Assert.IsType<PrintPreviewDialog>(preview);
+
             int empty = Dark((Bitmap)Call(form, "PrintPanel", cal));
 
             Sale(This.AddDays(2), "S00000001", 2, 20000);
