@@ -35,7 +35,6 @@ namespace AxZIPHONE3Lib
         private Timer _timer;
         private string _line;
         private int _read;   // characters of "incoming" already handled
-        private string _pending;
 
         public event _DZiPhone3Events_DevHookEventHandler DevHook;
         public event _DZiPhone3Events_DevUSBdeviceErrorEventHandler DevUSBdeviceError;
@@ -49,7 +48,6 @@ namespace AxZIPHONE3Lib
             if (line == null) { DevUSBdeviceError?.Invoke(this, new _DZiPhone3Events_DevUSBdeviceErrorEvent()); return; }
             _line = line;
             try { _read = ReadIncoming().Length; } catch (IOException) { _read = 0; }
-            _pending = null;
             if (_timer == null)
             {
                 _timer = new Timer { Interval = 500 };
@@ -110,10 +108,6 @@ namespace AxZIPHONE3Lib
             int end = fresh.LastIndexOf('\n') + 1;
             var numbers = new System.Collections.Generic.List<string>(fresh.Substring(0, end).Split('\n'));
             _read += end;
-            // An unfinished last line counts once it has stayed the same for a whole tick.
-            string rest = fresh.Substring(end);
-            if (rest.Length > 0 && rest == _pending) { numbers.Add(rest); _read += rest.Length; rest = null; }
-            _pending = rest;
 
             numbers.RemoveAll(n => n.Trim().Length == 0);
             if (numbers.Count == 0) return;

@@ -39,7 +39,6 @@ namespace CefSharp
     {
         public bool Success { get; set; }
         public object Result { get; set; }
-        public string Message { get; set; }
     }
 }
 
@@ -63,7 +62,7 @@ namespace CefSharp.WinForms
             Controls.Add(_page);
         }
 
-        public string Address { get; }
+        private string Address { get; }
         public BrowserSettings BrowserSettings { get; set; } = new BrowserSettings();
 
         /// <summary>Raised on a thread-pool thread: once the page is shown, and after each submit.</summary>
@@ -72,14 +71,9 @@ namespace CefSharp.WinForms
         public Task<JavascriptResponse> EvaluateScriptAsync(string script)
         {
             Match m = Regex.Match(script ?? "", @"^\s*document\.getElementById\(\s*[""']([^""']+)[""']\s*\)\.value\s*;?\s*$");
-            JavascriptResponse r;
-            if (!m.Success)
-                r = new JavascriptResponse { Success = false, Message = "This browser stand-in only evaluates document.getElementById(\"id\").value;" };
-            else if (_values.TryGetValue(m.Groups[1].Value, out string value))
-                r = new JavascriptResponse { Success = true, Result = value };
-            else
-                r = new JavascriptResponse { Success = false, Message = "Uncaught TypeError: Cannot read properties of null (reading 'value')" };
-            return Task.FromResult(r);
+            string value = null;
+            bool found = m.Success && _values.TryGetValue(m.Groups[1].Value, out value);
+            return Task.FromResult(new JavascriptResponse { Success = found, Result = value });
         }
 
         protected override void OnHandleCreated(EventArgs e)

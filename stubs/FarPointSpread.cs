@@ -39,31 +39,27 @@ namespace FarPoint.Excel
 
 namespace FarPoint.Win.Spread.CellType
 {
-    /// <summary>What a column's cells are; only the three kinds below exist here.</summary>
+    /// <summary>What a column's cells are; only the two kinds below exist here.</summary>
     public interface ICellType { }
-
-    public class TextCellType : ICellType { }
 
     /// <summary>The column shows a check box; a ticked cell's Text is "True", otherwise "False" or "".</summary>
     public class CheckBoxCellType : ICellType { }
 
-    public enum EditorValue { ItemData, Index, String }
+    public enum EditorValue { ItemData }
 
-    /// <summary>The column shows, for a stored value, the Items entry it stands for (by ItemData, Index or String).</summary>
+    /// <summary>The column shows, for a stored value, the Items entry whose ItemData it is.</summary>
     public class ComboBoxCellType : ICellType
     {
         public string[] Items { get; set; } = new string[0];
         public string[] ItemData { get; set; } = new string[0];
-        public EditorValue EditorValue { get; set; } = EditorValue.Index;
+        public EditorValue EditorValue { get; set; }
 
         internal string Display(string value)
         {
             if (string.IsNullOrEmpty(value) || Items == null) return value;
             for (int i = 0; i < Items.Length; i++)
             {
-                string key = EditorValue == EditorValue.ItemData ? (ItemData != null && i < ItemData.Length ? ItemData[i] : null)
-                           : EditorValue == EditorValue.Index ? i.ToString() : Items[i];
-                if (value == key) return Items[i];
+                if (ItemData != null && i < ItemData.Length && value == ItemData[i]) return Items[i];
             }
             return value;
         }
@@ -91,24 +87,16 @@ namespace FarPoint.Win.Spread
 
     public class SpreadView
     {
-        public SpreadView(FpSpread spread) { Owner = spread; }
-        internal FpSpread Owner { get; }
+        public SpreadView(FpSpread spread) { }
     }
 
     public class CellClickEventArgs : EventArgs
     {
         public CellClickEventArgs(SpreadView view, int row, int column, int x, int y, MouseButtons button, bool columnHeader, bool rowHeader)
         {
-            View = view; Row = row; Column = column; X = x; Y = y; Button = button; ColumnHeader = columnHeader; RowHeader = rowHeader;
+            Row = row;
         }
-        public SpreadView View { get; }
         public int Row { get; }
-        public int Column { get; }
-        public int X { get; }
-        public int Y { get; }
-        public MouseButtons Button { get; }
-        public bool ColumnHeader { get; }
-        public bool RowHeader { get; }
     }
 
     /// <summary>One cell of a sheet; reads and writes go straight to the sheet.</summary>
@@ -179,8 +167,6 @@ namespace FarPoint.Win.Spread
         private readonly SheetView _sheet;
         internal ColumnCollection(SheetView sheet) { _sheet = sheet; }
         public Column this[int column] => _sheet.GetColumn(column);
-        /// <summary>Same as the indexer (the form designers write Columns.Get(i)).</summary>
-        public Column Get(int column) => _sheet.GetColumn(column);
     }
 
     public class SheetView : ISupportInitialize
@@ -256,16 +242,6 @@ namespace FarPoint.Win.Spread
                 }
                 Owner?.Rebuild(this);
             }
-        }
-
-        public void Reset()
-        {
-            _dataSource = null;
-            _rows.Clear();
-            _columns.Clear();
-            _selections.Clear();
-            Protect = true;
-            Owner?.Rebuild(this);
         }
 
         public void AddRows(int row, int count)

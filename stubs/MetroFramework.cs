@@ -7,11 +7,11 @@ using System.Windows.Forms;
 
 namespace MetroFramework
 {
-    public enum MetroColorStyle { Default, Black, White, Silver, Blue, Green, Lime, Teal, Orange, Brown, Pink, Magenta, Purple, Red, Yellow }
-    public enum MetroThemeStyle { Default, Light, Dark }
-    public enum MetroLabelSize { Small, Medium, Tall }
+    public enum MetroColorStyle { Black, Silver, Blue, Lime, Orange }
+    public enum MetroThemeStyle { Light }
+    public enum MetroLabelSize { Small, Medium }
     public enum MetroLabelWeight { Light, Regular, Bold }
-    public enum MetroComboBoxSize { Small, Medium, Tall }
+    public enum MetroComboBoxSize { Small, Medium }
 }
 
 namespace MetroFramework.Forms
@@ -27,7 +27,6 @@ namespace MetroFramework.Forms
             set { _resizable = value; FormBorderStyle = value ? FormBorderStyle.Sizable : FormBorderStyle.FixedSingle; }
         }
         public MetroColorStyle Style { get; set; }
-        public MetroThemeStyle Theme { get; set; }
     }
 }
 
@@ -41,19 +40,15 @@ namespace MetroFramework.Controls
         public bool UseCustomForeColor { get; set; }
         public bool UseStyleColors { get; set; }
         public MetroColorStyle Style { get; set; }
-        public MetroThemeStyle Theme { get; set; }
     }
 
     public class MetroLabel : Label
     {
         public MetroLabelSize FontSize { get; set; } = MetroLabelSize.Medium;
         public MetroLabelWeight FontWeight { get; set; } = MetroLabelWeight.Light;
-        public bool UseSelectable { get; set; }
         public bool UseCustomBackColor { get; set; }
         public bool UseCustomForeColor { get; set; }
         public bool UseStyleColors { get; set; }
-        public MetroColorStyle Style { get; set; }
-        public MetroThemeStyle Theme { get; set; }
     }
 
     public class MetroTextBox : TextBox
@@ -80,10 +75,6 @@ namespace MetroFramework.Controls
         public Font WaterMarkFont { get; set; }
         public bool UseSelectable { get; set; }
         public bool UseCustomBackColor { get; set; }
-        public bool UseCustomForeColor { get; set; }
-        public bool UseStyleColors { get; set; }
-        public MetroColorStyle Style { get; set; }
-        public MetroThemeStyle Theme { get; set; }
     }
 
     /// <summary>A drop-down list: callers bind DataSource/ValueMember/DisplayMember and read SelectedValue.</summary>
@@ -93,31 +84,18 @@ namespace MetroFramework.Controls
 
         public MetroComboBoxSize FontSize { get; set; } = MetroComboBoxSize.Medium;
         public bool UseSelectable { get; set; }
-        public bool UseCustomBackColor { get; set; }
-        public bool UseCustomForeColor { get; set; }
-        public bool UseStyleColors { get; set; }
-        public MetroColorStyle Style { get; set; }
-        public MetroThemeStyle Theme { get; set; }
     }
 
     public class MetroCheckBox : CheckBox
     {
         public bool UseSelectable { get; set; }
         public bool UseCustomBackColor { get; set; }
-        public bool UseCustomForeColor { get; set; }
-        public bool UseStyleColors { get; set; }
-        public MetroColorStyle Style { get; set; }
-        public MetroThemeStyle Theme { get; set; }
     }
 
     public class MetroRadioButton : RadioButton
     {
         public bool UseSelectable { get; set; }
         public bool UseCustomBackColor { get; set; }
-        public bool UseCustomForeColor { get; set; }
-        public bool UseStyleColors { get; set; }
-        public MetroColorStyle Style { get; set; }
-        public MetroThemeStyle Theme { get; set; }
     }
 
     public class MetroPanel : Panel
@@ -128,22 +106,12 @@ namespace MetroFramework.Controls
         public bool VerticalScrollbarBarColor { get; set; }
         public bool VerticalScrollbarHighlightOnWheel { get; set; }
         public int VerticalScrollbarSize { get; set; }
-        public bool UseSelectable { get; set; }
         public bool UseCustomBackColor { get; set; }
-        public bool UseCustomForeColor { get; set; }
-        public bool UseStyleColors { get; set; }
-        public MetroColorStyle Style { get; set; }
-        public MetroThemeStyle Theme { get; set; }
     }
 
     public class MetroTabControl : TabControl
     {
         public bool UseSelectable { get; set; }
-        public bool UseCustomBackColor { get; set; }
-        public bool UseCustomForeColor { get; set; }
-        public bool UseStyleColors { get; set; }
-        public MetroColorStyle Style { get; set; }
-        public MetroThemeStyle Theme { get; set; }
     }
 
     public class MetroTabPage : TabPage
@@ -154,23 +122,11 @@ namespace MetroFramework.Controls
         public bool VerticalScrollbarBarColor { get; set; }
         public bool VerticalScrollbarHighlightOnWheel { get; set; }
         public int VerticalScrollbarSize { get; set; }
-        public bool UseSelectable { get; set; }
         public bool UseCustomBackColor { get; set; }
-        public bool UseCustomForeColor { get; set; }
-        public bool UseStyleColors { get; set; }
-        public MetroColorStyle Style { get; set; }
-        public MetroThemeStyle Theme { get; set; }
     }
 
     public class MetroContextMenu : ContextMenuStrip
     {
         public MetroContextMenu(IContainer container) : base(container) { }
-
-        public bool UseSelectable { get; set; }
-        public bool UseCustomBackColor { get; set; }
-        public bool UseCustomForeColor { get; set; }
-        public bool UseStyleColors { get; set; }
-        public MetroColorStyle Style { get; set; }
-        public MetroThemeStyle Theme { get; set; }
     }
 }
