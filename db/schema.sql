@@ -219,5 +219,6 @@ insert into menumng_m (idx, menu1, menu2, menu3) values
   (10, '시스템관리', '공통코드관리', ''), (11, '시스템관리', '사용자관리', ''), (12, '시스템관리', '사용자권한설정', ''),
   (13, '생산관리', '재고현황', ''), (14, '생산관리', '온도현황', ''), (15, '생산관리', 'LotNo추적', '');
 
-insert into usermng (userid, usernm, userpwd) values ('admin', '관리자', PASSWORD('admin'));
+insert into usermng (userid, usernm, userpwd) values ('admin', '관리자', PASSWORD('admin')),
+  ('recipe', '레시피', PASSWORD('recipe'));
 insert into menumng_s (idx, userid, useyn) select idx, 'admin', 'True' from menumng_m;

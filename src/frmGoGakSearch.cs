@@ -284,8 +284,8 @@ namespace obvalor
                 if (fpSpread1_Sheet1.RowCount > 0)
                 {
                     // Re-selects the row last clicked, so a save or delete followed by a reload
-                    // stays on the same position instead of jumping to the top.
-                    if (_row > 0)
+                    // stays on the same position; a result without that row starts at the top.
+                    if (_row > 0 && _row < fpSpread1_Sheet1.RowCount)
                         CellForceClick(_row);
                     else
                         CellForceClick(0);

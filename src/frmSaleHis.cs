@@ -231,6 +231,12 @@ namespace obvalor
 
                     using (CommonModule.DbManager dbm = new CommonModule.DbManager())
                     {
+                        // 입금상태가 그대로이면 재고도 그대로 둔다
+                        if (dbm.Count("select count(*) from sale where saleno = @saleno and idx = @idx and inprice = @inprice",
+                            new MySqlParameter("@inprice", cbbInprice.SelectedValue.ToString()),
+                            new MySqlParameter("@saleno", saleno),
+                            new MySqlParameter("@idx", idx)) > 0) return;
+
                         dbm.Update("update sale set inprice = @inprice where saleno = @saleno and idx = @idx",
                             new MySqlParameter("@inprice", cbbInprice.SelectedValue.ToString()),
                             new MySqlParameter("@saleno", saleno),

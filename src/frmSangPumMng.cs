@@ -35,16 +35,16 @@ namespace obvalor
         }
 
         /// <summary>
-        /// 선택한 판매경로의 상품(삭제되지 않은 것)을 순번순으로 보인다.
+        /// 선택한 판매경로(전체면 모든 경로)의 상품(삭제되지 않은 것)을 순번순으로 보인다.
         /// </summary>
         private void LoadSangpum()
         {
             if (cbbRoute.SelectedValue == null) return;
-            string route = cbbRoute.SelectedValue.ToString();
+            string route = Func.nullToPer(cbbRoute.SelectedValue.ToString(), 1);
 
             string query = @"select sangpumcode, sangpumnm, option1, danga, standard, unit, tak1, tak2, tak3, seq
                             from sangpum
-                            where route = @route and delyn = 'N'
+                            where route like @route and delyn = 'N'
                             order by seq, sangpumcode";
 
             using (DbManager db = new DbManager())

@@ -413,7 +413,7 @@ namespace FarPoint.Win.Spread
             _grid.CellMouseDown += Grid_CellMouseDown;
             _grid.CellMouseClick += Grid_CellMouseClick;
             _grid.ColumnHeaderMouseClick += (s, e) => RaiseCellClick(e, true, false);
-            _grid.RowHeaderMouseClick += (s, e) => RaiseCellClick(e, false, true);
+            _grid.MouseClick += Grid_MouseClick;
             _grid.KeyUp += Grid_KeyUp;
             _grid.CellValueChanged += Grid_CellValueChanged;
             _grid.CurrentCellDirtyStateChanged += Grid_CurrentCellDirtyStateChanged;
@@ -724,6 +724,17 @@ namespace FarPoint.Win.Spread
             // Mono keeps a ticked check box in edit mode without marking it dirty: commit it here.
             if (_grid.CurrentCell is DataGridViewCheckBoxCell && _grid.IsCurrentCellInEditMode) _grid.EndEdit();
             RaiseCellClick(e, false, false);
+        }
+
+        // A row header click selects its row as a cell click does; it is found by hit test, since Mono's
+        // grid raises neither CellMouseDown nor RowHeaderMouseClick for it.
+        private void Grid_MouseClick(object sender, MouseEventArgs e)
+        {
+            DataGridView.HitTestInfo hit = _grid.HitTest(e.X, e.Y);
+            if (hit.Type != DataGridViewHitTestType.RowHeader) return;
+            DataGridViewCellMouseEventArgs args = new DataGridViewCellMouseEventArgs(-1, hit.RowIndex, e.X, e.Y, e);
+            Grid_CellMouseDown(sender, args);
+            RaiseCellClick(args, false, true);
         }
 
         private void RaiseCellClick(DataGridViewCellMouseEventArgs e, bool columnHeader, bool rowHeader)

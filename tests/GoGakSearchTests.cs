@@ -217,10 +217,12 @@ namespace Tests
             Assert.Equal(new[] { "가나님의 휴대전화로 연결하시겠습니까?", "가나님의 전화로 연결하시겠습니까?" }, Dialogs.Messages);
             Assert.Equal("," + "01011112222" + Environment.NewLine, File.ReadAllText(Path.Combine(Line, "dialled")));
 
-            frmZiphone call = Ring("01033334444");
-            Assert.Equal(new[] { "C2", "다라", "", "010-3333-4444", "01033334444" }, new[] { call._cno, call._cnm, call._cphone, call._cmobile, call._orgphoneno });
+            FpSpread list = Get<FpSpread>(form, "fpSpread1");
+            Call(form, "FpSpread1_CellClick", list, new CellClickEventArgs(new SpreadView(list), 1, 0, 0, 0, MouseButtons.Left, false, false));
+            frmZiphone call = Ring("01011112222");
+            Assert.Equal(new[] { "C1", "가나", "02-555-6666", "010-1111-2222", "01011112222" }, new[] { call._cno, call._cnm, call._cphone, call._cmobile, call._orgphoneno });
             Assert.Equal("검색결과 : 1(명)", T(form, "metroLabel2"));
-            Assert.Equal("다라", T(form, "tbGogakNm"));
+            Assert.Equal("가나", T(form, "tbGogakNm"));
 
             call = Ring("0319998888");
             Assert.Equal(new[] { "", "", "", "", "0319998888" }, new[] { call._cno, call._cnm, call._cphone, call._cmobile, call._orgphoneno });

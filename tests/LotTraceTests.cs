@@ -22,7 +22,6 @@ namespace Tests
             Exec("insert into drystep (lotno, klotno, jlotno, drycode) values ('L0001', 'K0001', 'J0001', 'D7')");
             Exec("insert into porridgestep (jlotno, wlotno, ricecnt) values ('J0001', 'W0001', '30'), ('J0002', 'W0002', '99')");
             Exec("insert into meatstockstep (wlotno, daikoncnt) values ('W0001', '5'), ('W0002', '77')");
-            Exec("insert into usermng (userid, usernm, userpwd) values ('recipe', '레시피', PASSWORD('secret'))");
             frmLotTrace f = Open<frmLotTrace>();
             Get<Control>(f, "tbLotNo").Text = "L0001";
             Call(f, "tbLotNo_KeyUp", f, new KeyEventArgs(Keys.Return));
@@ -39,7 +38,7 @@ namespace Tests
             Click(f, "btnOk_Click");
             Assert.True(cover.Visible);
             Assert.Equal(new[] { "정확한 정보가 아닙니다." }, Dialogs.Messages);
-            Get<TextBox>(f, "tbPass").Text = "secret";
+            Get<TextBox>(f, "tbPass").Text = "recipe";
             Click(f, "btnOk_Click");
             Assert.False(cover.Visible);
             Assert.Single(Dialogs.Messages);

@@ -95,7 +95,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A_payment_change_takes_the_quantity_off_stock_then_puts_it_back()
+        public void A_payment_change_takes_the_quantity_off_stock_once_then_puts_it_back()
         {
             Exec("insert into sangpum (sangpumcode, sangpumnm, standard, cnt) values ('S00000001', '사과 2kg', '2kg', 2)");
             Exec("insert into stockhis (lotno, gubun, type, stockcnt, isdt, unit) values ('L1', 'I', 'IN', 40, now() - interval 1 day, '2kg')");
@@ -110,6 +110,10 @@ namespace Tests
             Assert.Equal("C004,C002", One("select inprice from sale where saleno = 'P1'"));
             Assert.Equal("O/40/0/6/34/2kg", One(last));
             Assert.Equal("입금", Grid(f).Cells[0, 21].Text);
+
+            Grid(f).AddSelection(0, -1, 1, -1);
+            Click(f, "btnInprice_Click");
+            Assert.Equal("2", One("select count(*) from stockhis"));
 
             Grid(f).AddSelection(0, -1, 1, -1);
             inprice.SelectedValue = "C004,C001";

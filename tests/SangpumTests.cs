@@ -44,6 +44,9 @@ namespace Tests
 
             Get<ComboBox>(form, "cbbRoute").SelectedValue = Net;
             Assert.Equal(new[] { "귤" }, Names(form));
+
+            Get<ComboBox>(form, "cbbRoute").SelectedValue = "C005,C000";
+            Assert.Equal(new[] { "사과", "귤", "배" }, Names(form));
         }
 
         private string[] Add(frmSangPumMng form, string name, string route, bool all)

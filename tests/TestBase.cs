@@ -26,7 +26,7 @@ namespace Tests
         {
             foreach (string table in new[] { "gogakmng", "sale", "sangpum", "sangdam", "stockhis", "sealstep", "cutstep", "ripestep", "drystep", "porridgestep", "meatstockstep" })
                 Exec("truncate table " + table);
-            Exec("delete from usermng where userid <> 'admin'");
+            Exec("delete from usermng where userid not in ('admin', 'recipe')");
             Exec("delete from menumng_s where userid <> 'admin'");
             Common.userSessionId = "admin";
             Common.userName = "관리자";
