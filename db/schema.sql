@@ -85,7 +85,7 @@ create table sale (
   senddt varchar(10) not null default '',
   gogakno varchar(20) not null default '',
   gogaknm varchar(100) not null default '',
-  sendnm varchar(100) not null default '',
+  sendnm varchar(100),
   sendmobile varchar(20) not null default '',
   sangpumcode varchar(10) not null default '',
   salesangpumnm varchar(100) not null default '',

@@ -25,9 +25,9 @@ namespace obvalor
         /// <returns></returns>
         public static bool IsValidEmail(string email)
         {
-            // The pattern has no anchors, so a matching address anywhere in the text returns true.
+            // The pattern is anchored, so the whole text must be one address.
             // Null throws ArgumentNullException.
-            bool result = System.Text.RegularExpressions.Regex.IsMatch(email, @"[a-zA-Z0-9!#$%&'*+/=?^_`{|}~-]+(?:\.[a-zA-Z0-9!#$%&'*+/=?^_`{|}~-]+)*@(?:[a-zA-Z0-9](?:[a-zA-Z0-9-]*[a-zA-Z0-9])?\.)+[a-zA-Z0-9](?:[a-zA-Z0-9-]*[a-zA-Z0-9])?");
+            bool result = System.Text.RegularExpressions.Regex.IsMatch(email, @"^[a-zA-Z0-9!#$%&'*+/=?^_`{|}~-]+(?:\.[a-zA-Z0-9!#$%&'*+/=?^_`{|}~-]+)*@(?:[a-zA-Z0-9](?:[a-zA-Z0-9-]*[a-zA-Z0-9])?\.)+[a-zA-Z0-9](?:[a-zA-Z0-9-]*[a-zA-Z0-9])?$");
 
             return result;
         }
@@ -114,8 +114,8 @@ namespace obvalor
                         from 
 	                        CODEMNG_S
                         where 
-	                        code_m = 'B001' ";
-                MySql.Data.MySqlClient.MySqlDataReader dr = db.Select(sSql);
+	                        code_m = @mcode ";
+                MySql.Data.MySqlClient.MySqlDataReader dr = db.Select(sSql, new MySql.Data.MySqlClient.MySqlParameter("@mcode", mcode));
                 while (dr.Read())
                 {
                     codeMember[cnt] = string.Format("{0}", dr["code"]);
@@ -126,8 +126,8 @@ namespace obvalor
             }
 
             // This removes the unused null slots left after the rows that were read.
-            codeMember = codeMember.Where(x => !string.IsNullOrEmpty(x)).ToArray();
-            codes = codes.Where(x => !string.IsNullOrEmpty(x)).ToArray();
+            codeMember = codeMember.Take(cnt).ToArray();
+            codes = codes.Take(cnt).ToArray();
 
             // With ItemData as the editor value, the cell stores the "CODE_M,CODE_S" code and
             // shows the code name.
@@ -492,12 +492,11 @@ namespace obvalor
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 strFileName = saveFileDialog.FileName;
-                // The extension is taken as the text after the last dot. The comparison is
-                // case-sensitive, so ".XLSX" takes the .xls branch.
+                // The extension is taken as the text after the last dot, in any case.
                 string[] strFileNames = strFileName.Split('.');
                 try
                 {
-                    if (strFileNames[strFileNames.Length - 1].Equals("xlsx"))
+                    if (strFileNames[strFileNames.Length - 1].Equals("xlsx", StringComparison.OrdinalIgnoreCase))
                     {
                         // UseOOXMLFormat writes xlsx. Without it the binary .xls format is
                         // written.

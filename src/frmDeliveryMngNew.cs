@@ -302,6 +302,10 @@ namespace obvalor
             preview.Document.DefaultPageSettings.Landscape = true;
 
             preview.ShowDialog();
+            preview.Dispose();
+            doc.Dispose();
+            printDialog.Dispose();
+            ic.Dispose();
         }
 
         private void metroButtonRefresh_Click(object sender, EventArgs e)

@@ -107,7 +107,7 @@ namespace obvalor
             else
             {
                 DataView dv = new DataView(_dsUser.Tables["sangdam"]);
-                dv.RowFilter = string.Format(@"sangdamcontent like '%"+ word.Replace("'", "''") + "%'");
+                dv.RowFilter = string.Format(@"sangdamcontent like '%"+ System.Text.RegularExpressions.Regex.Replace(word.Replace("'", "''"), @"[\[\]*%]", "[$0]") + "%'");
 
                 tbSangDamView.Text = string.Empty;
                 foreach (DataRowView row in dv)
@@ -280,6 +280,7 @@ namespace obvalor
             {
             }
             call.ShowDialog();
+            call.Dispose();
         }
 
         #endregion
@@ -505,7 +506,7 @@ namespace obvalor
                             
 
                             gogakno = string.Empty;
-                            phoneview = string.Empty;
+                            phoneview = phone;
 
                             if (string.IsNullOrEmpty(gogakname))
                                 continue;

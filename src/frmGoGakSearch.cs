@@ -696,12 +696,11 @@ namespace obvalor
             // Exactly one radio must be checked for a discount. Rate mode ("1") accepts 0–100, and
             // amount mode ("2") accepts any non-negative value. With neither checked, the state is
             // saved empty with price 0. Commas are removed before parsing, so "1,000" reads as
-            // 1000. Text that isn't a whole number throws from Int32.Parse.
+            // 1000. Blank text or text that isn't a whole number is refused like a value out of range.
             if (rbHalin1.Checked && !rbHalin2.Checked)
             {
                 halinState = "1";
-                halinPrice = Int32.Parse(tbHalinPrice1.Text.Trim().Replace(",", ""));
-                if (halinPrice > 100 || halinPrice < 0)
+                if (!Int32.TryParse(tbHalinPrice1.Text.Trim().Replace(",", ""), out halinPrice) || halinPrice > 100 || halinPrice < 0)
                 {
                     MessageBox.Show("할인율이 값이 올바르지 않습니다.", Common.msgBoxExtitle);
                     return;
@@ -710,8 +709,7 @@ namespace obvalor
             else if (!rbHalin1.Checked && rbHalin2.Checked)
             {
                 halinState = "2";
-                halinPrice = Int32.Parse(tbHalinPrice2.Text.Trim().Replace(",", ""));
-                if (halinPrice < 0)
+                if (!Int32.TryParse(tbHalinPrice2.Text.Trim().Replace(",", ""), out halinPrice) || halinPrice < 0)
                 {
                     MessageBox.Show("금액DC 값이 올바르지 않습니다.", Common.msgBoxExtitle);
                     return;

@@ -63,7 +63,7 @@ namespace obvalor
             {
                 // The returned values follow the order of the names array: index 0 is klotno,
                 // index 1 is jlotno.
-                data = dbm.SelectOne(strQry, new string[] { "klotno", "jlotno" });
+                data = dbm.SelectOne(strQry, new string[] { "klotno", "jlotno" }) ?? new string[2];
             }
             if (data != null)
             {
@@ -121,7 +121,7 @@ namespace obvalor
             string[] data;
             using (DbManager dbm = new DbManager())
             {
-                data = dbm.SelectOne(strQry, new string[] { "lotno", "worker1", "worker2", "worker3", "worker4", "worker5", "excnt", "workcount", "endsize", "endcnt", "endloss", "isdt" });
+                data = dbm.SelectOne(strQry, new string[] { "lotno", "worker1", "worker2", "worker3", "worker4", "worker5", "excnt", "workcount", "endsize", "endcnt", "endloss", "isdt" }) ?? new string[12];
             }
             if (data != null)
             {
@@ -160,7 +160,7 @@ namespace obvalor
             string[] data;
             using (DbManager dbm = new DbManager())
             {
-                data = dbm.SelectOne(strQry, new string[] { "lotno", "piece", "worker", "isdt" });
+                data = dbm.SelectOne(strQry, new string[] { "lotno", "piece", "worker", "isdt" }) ?? new string[4];
             }
             if (data != null)
             {
@@ -189,7 +189,7 @@ namespace obvalor
             string[] data;
             using (DbManager dbm = new DbManager())
             {
-                data = dbm.SelectOne(strQry, new string[] { "lotno", "autotemp", "autohum", "worker", "isdt" });
+                data = dbm.SelectOne(strQry, new string[] { "lotno", "autotemp", "autohum", "worker", "isdt" }) ?? new string[5];
             }
             if (data != null)
             {
@@ -219,7 +219,7 @@ namespace obvalor
             string[] data;
             using (DbManager dbm = new DbManager())
             {
-                data = dbm.SelectOne(strQry, new string[] { "lotno", "klotno", "jlotno", "drycode", "lavercnt", "settemp", "setdry", "settm", "autotemp", "autohum", "worker", "isdt" });
+                data = dbm.SelectOne(strQry, new string[] { "lotno", "klotno", "jlotno", "drycode", "lavercnt", "settemp", "setdry", "settm", "autotemp", "autohum", "worker", "isdt" }) ?? new string[12];
             }
             if (data != null)
             {
@@ -256,7 +256,7 @@ namespace obvalor
             string[] data;
             using (DbManager dbm = new DbManager())
             {
-                data = dbm.SelectOne(strQry, new string[] { "jlotno", "wlotno", "meatstockcnt", "ricecnt", "saltcnt", "garliccnt", "worker", "isdt" });
+                data = dbm.SelectOne(strQry, new string[] { "jlotno", "wlotno", "meatstockcnt", "ricecnt", "saltcnt", "garliccnt", "worker", "isdt" }) ?? new string[8];
             }
             if (data != null)
             {
@@ -296,7 +296,7 @@ namespace obvalor
             string[] data;
             using (DbManager dbm = new DbManager())
             {
-                data = dbm.SelectOne(strQry, new string[] { "wlotno", "daikoncnt", "daikonstate", "daikonarea", "onioncnt", "onionstate", "onionarea", "anchovycnt", "anchovystate", "anchovyarea", "shrimpcnt", "shrimpstate", "shrimparea", "kelpcnt", "kelpstate", "kelparea", "worker", "isdt" });
+                data = dbm.SelectOne(strQry, new string[] { "wlotno", "daikoncnt", "daikonstate", "daikonarea", "onioncnt", "onionstate", "onionarea", "anchovycnt", "anchovystate", "anchovyarea", "shrimpcnt", "shrimpstate", "shrimparea", "kelpcnt", "kelpstate", "kelparea", "worker", "isdt" }) ?? new string[18];
             }
             if (data != null)
             {

@@ -179,7 +179,7 @@ namespace obvalor
                             a.sangpumcode like @sangpumcode and
                             a.salesangpumnm like concat(@sangpumnm, '%') and
                             a.gogakno like @gogakno and
-                            a.sendNm like concat('%', @gogaknm, '%') and
+                            ifnull(a.sendNm, '') like concat('%', @gogaknm, '%') and
                             a.gogaknm like concat('%', @recvnm, '%') and
                             replace(a.salemobile,'-','') like concat('%', @gogakmobile, '%') and
                             replace(a.sendmobile,'-','') like concat('%', @sendmobile, '%') and
@@ -445,7 +445,7 @@ namespace obvalor
                             a.sangpumcode like '" + MySqlHelper.EscapeString(sangpumcode) + @"' and
                             a.salesangpumnm like '" + MySqlHelper.EscapeString(sangpumnm) + @"%' and
                             a.gogakno like '" + MySqlHelper.EscapeString(gogakno) + @"' and
-                            a.sendNm like '%" + MySqlHelper.EscapeString(gogaknm) + @"%' and
+                            ifnull(a.sendNm, '') like '%" + MySqlHelper.EscapeString(gogaknm) + @"%' and
                             a.gogaknm like '%" + MySqlHelper.EscapeString(recvnm) + @"%' and
                             replace(a.salemobile,'-','') like '%" + MySqlHelper.EscapeString(gogakmobile.Replace("-","")) + @"%' and
                             replace(a.sendmobile,'-','') like '%" + MySqlHelper.EscapeString(sendmobile.Replace("-", "")) + @"%' and
@@ -454,7 +454,7 @@ namespace obvalor
                             a.inprice like '" + inprice + @"' and
                             a.delyn = 'N'
                         order by 
-                            a.gogakno, a.gogaknm, a.salemobile, concat(a.saleaddr, a.saleaddrdetail), a.salesangpumnm ";
+                            a.gogakno, a.senddt, a.gogaknm, a.salemobile, concat(a.saleaddr, a.saleaddrdetail), a.salesangpumnm ";
 
                 _adptUser = dbm.DataAdapter(query);
 
@@ -520,10 +520,7 @@ namespace obvalor
                                     _st[index - 1].saleno += "," + dr["saleno"].ToString();
                                 }
 
-                                // salepanmaega is parsed without nullTozero, so a null price
-                                // throws here, and the empty catch leaves this row out of the
-                                // totals.
-                                _st[index - 1].totalprice = _st[index - 1].totalprice + int.Parse(dr["salepanmaega"].ToString());
+                                _st[index - 1].totalprice = _st[index - 1].totalprice + int.Parse(Func.nullTozero(dr["salepanmaega"].ToString()));
                                 _st[index - 1].totalcnt = addCnt;
 
                             }
@@ -558,7 +555,7 @@ namespace obvalor
 
                                 _st[index - 1].taknm += ";" + dr["tak1"].ToString() + " " + ee + dr["tak3"].ToString();
                                 _st[index - 1].saleno += "," + dr["saleno"].ToString();
-                                _st[index - 1].totalprice = _st[index - 1].totalprice + int.Parse(dr["salepanmaega"].ToString());
+                                _st[index - 1].totalprice = _st[index - 1].totalprice + int.Parse(Func.nullTozero(dr["salepanmaega"].ToString()));
                                 _st[index - 1].totalcnt = string.IsNullOrEmpty(ee) ? 0 : int.Parse(ee);
                             }
                             catch (Exception)
@@ -609,9 +606,9 @@ namespace obvalor
                             taknm = dr["tak1"].ToString() + " " + ee + dr["tak3"].ToString(),
                             salememo = dr["salememo"].ToString(),
                             gogakgrade = dr["gogakgrade"].ToString(),
-                            excelseq = int.Parse(dr["excelseq"].ToString()),
+                            excelseq = int.Parse(Func.nullTozero(dr["excelseq"].ToString())),
                             saleinvoice = dr["saleinvoice"].ToString(),
-                            totalprice = int.Parse(dr["salepanmaega"].ToString()),
+                            totalprice = int.Parse(Func.nullTozero(dr["salepanmaega"].ToString())),
                             totalcnt = string.IsNullOrEmpty(ee) ? 0 : int.Parse(ee)
                         });
 
@@ -699,13 +696,12 @@ namespace obvalor
                 FileName = xpls.FileName;
 
                 // The format is chosen from the text after the last dot: "xlsx" is saved as OOXML,
-                // and anything else, including .xls, in the older binary format. The comparison is
-                // case-sensitive, so ".XLSX" falls to the binary branch.
+                // and anything else, including .xls, in the older binary format, whatever the case.
                 string[] fn = FileName.Split('.');
 
                 try
                 {
-                    if (fn[fn.Length - 1].Equals("xlsx"))
+                    if (fn[fn.Length - 1].Equals("xlsx", StringComparison.OrdinalIgnoreCase))
                     {
                         fpSpread3.SaveExcel(string.Format("{0}", FileName), FarPoint.Excel.ExcelSaveFlags.SaveAsViewed | FarPoint.Excel.ExcelSaveFlags.SaveAsFiltered | FarPoint.Excel.ExcelSaveFlags.UseOOXMLFormat | FarPoint.Excel.ExcelSaveFlags.NoFormulas);
                     }
@@ -721,6 +717,7 @@ namespace obvalor
                     MessageBox.Show(e.Message);
                 }
             }
+            xpls.Dispose();
         }
 
         /// <summary>
@@ -848,6 +845,7 @@ namespace obvalor
                         MessageBox.Show("저장 되었습니다.");
                     }
                     else MessageBox.Show("저장 되지 않았습니다.");
+                    fr.Dispose();
                 }
             }
         }

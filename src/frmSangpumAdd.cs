@@ -128,6 +128,7 @@ namespace obvalor
                             '{sangpumCode}','{sangpumNm}', '{sangpumStock}', '{sangpumOption1}', '{sangpumDanga}', '{sangpumStandard}', '{sangpunUnit}', '{SqlText(Common.userName)}', now(), 'N', '{sangpumTak1}', '{sangpumTak2}', '{sangpumTak3}', '{sangpunSeq}', '{SqlText(rt["route"].ToString())}'
                         )";
                         ret = dbManager.Insert(query);
+                        if (!ret) break;
                     }
                 }
                 else
@@ -185,7 +186,7 @@ namespace obvalor
                 }
                 else
                 {
-                    tbKongkubga.Text = tbDanga.Text;
+                    tbKongkubga.Text = tmDanga.ToString();
                     tbBugase.Text = "0";
                 }
                 // The "#,###" format turns 0 into an empty string. Save then reads that empty box

@@ -145,13 +145,7 @@ namespace obvalor
                 {
                     if (MessageBox.Show("이미 추가된 데이타가 존재합니다." + Environment.NewLine + "초기화후 진행하시겠습니까?", Common.msgBoxExtitle, MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-                        // Soft-deletes every row of the target route whatever its current delyn.
-                        // The copy below runs only when this update reports success.
-                        _qry = @"update sangpum set delyn = 'Y' where route = '" + SqlEscape(route) + @"'";
-
-                        if (_dbman.Update(_qry))
-                        {
-                            _qry = @"select a.sangpumnm, a.option1, a.danga, a.standard, a.unit, a.tak1, a.tak2, a.tak3, a.seq
+                        _qry = @"select a.sangpumnm, a.option1, a.danga, a.standard, a.unit, a.tak1, a.tak2, a.tak3, a.seq
 	                                    from (
 	                                    select 
 		                                    sangpumnm, 
@@ -172,12 +166,19 @@ namespace obvalor
                                     order by 
 	                                    a.seq";
 
-                            _adptUser = _dbman.DataAdapter(_qry);
-                            // Cleared for the same reason as in the first branch, so only this
-                            // fetch's rows are copied.
-                            if (_dsUser.Tables["sangpum"] != null) _dsUser.Tables["sangpum"].Clear();
-                            _adptUser.Fill(_dsUser, "sangpum");
+                        _adptUser = _dbman.DataAdapter(_qry);
+                        // Cleared for the same reason as in the first branch, so only this
+                        // fetch's rows are copied.
+                        if (_dsUser.Tables["sangpum"] != null) _dsUser.Tables["sangpum"].Clear();
+                        _adptUser.Fill(_dsUser, "sangpum");
 
+                        // Soft-deletes every row of the target route whatever its current delyn. The
+                        // source rows were read first, so the target may be the source route itself.
+                        // The copy below runs only when this update reports success.
+                        _qry = @"update sangpum set delyn = 'Y' where route = '" + SqlEscape(route) + @"'";
+
+                        if (_dbman.Update(_qry))
+                        {
                             foreach (DataRow _drresult in _dsUser.Tables["sangpum"].Select())
                             {
                                 _code = Func.SangpumCode();

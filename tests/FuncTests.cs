@@ -35,6 +35,14 @@ namespace Tests
         }
 
         [Fact]
+        public void FpComboSet_lists_the_codes_of_the_group_asked_for()
+        {
+            var combo = Func.FpComboSet("C005");
+            Assert.Equal(new[] { "C005,C000", "C005,C001", "C005,C002", "C005,C003" }, combo.ItemData);
+            Assert.Equal(new[] { "전체", "전화주문", "인터넷", "매장" }, combo.Items);
+        }
+
+        [Fact]
         public void AuthCheck_allows_a_granted_menu_and_refuses_the_others()
         {
             Assert.True(Func.AuthCheck("고객관리고객조회"));

@@ -85,7 +85,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Save_updates_the_customer_refuses_a_duplicate_number_and_a_bad_rate_and_delete_hides_it()
+        public void Save_updates_the_customer_refuses_a_duplicate_number_and_a_bad_or_blank_rate_and_delete_hides_it()
         {
             Customer("C1", "가나", "010-1111-2222");
             Customer("C2", "다라", "010-3333-4444");
@@ -102,10 +102,12 @@ namespace Tests
             Get<RadioButton>(form, "rbHalin1").Checked = true;
             Set(form, "tbHalinPrice1", "150");
             Click(form, "BtnGogakSave_Click");
+            Set(form, "tbHalinPrice1", "");
+            Click(form, "BtnGogakSave_Click");
             Assert.Equal("010-1111-2222/", One("select concat(mobile, '/', halinstate) from gogakmng where gogakno = 'C1'"));
 
             Click(form, "BtnGogakDelete_Click");
-            Assert.Equal(new[] { "저장되었습니다.", "중복된 전화번호 입니다.", "할인율이 값이 올바르지 않습니다.", "고객번호 [C1] 를 삭제 하시겠습니까?", "삭제 되었습니다." }, Dialogs.Messages);
+            Assert.Equal(new[] { "저장되었습니다.", "중복된 전화번호 입니다.", "할인율이 값이 올바르지 않습니다.", "할인율이 값이 올바르지 않습니다.", "고객번호 [C1] 를 삭제 하시겠습니까?", "삭제 되었습니다." }, Dialogs.Messages);
             Assert.Equal("Y", One("select delyn from gogakmng where gogakno = 'C1'"));
             Assert.Equal("검색결과 : 1(명)", T(form, "metroLabel2"));
             Assert.Equal("다라", T(form, "tbGogakNm"));
@@ -153,6 +155,7 @@ namespace Tests
             Exec("update gogakmng set addressdetail = '101호' where gogakno = 'C1'");
             Customer("C2", "다라", "010-3333-4444", address: "부산시");
             Customer("C3", "마바", "", address: "대구시");
+            Customer("C4", "사아", "1588-1234");
             Exec("insert into sale (saleno, idx, saledt, gogakno, route) values ('P1', 1, now(), 'C1', 'C005,C002')");
             frmGoGakSearch form = Open<frmGoGakSearch>();
             Dialogs.FileName = Path.Combine(Line, "export.xlsx");
@@ -162,7 +165,7 @@ namespace Tests
             {
                 var sheet = new XSSFWorkbook(fs).GetSheetAt(0);
                 Assert.Equal(new[] { "010-1111-2222", "가나", "서울시 101호", "인터넷" }, Enumerable.Range(0, 4).Select(c => sheet.GetRow(0).GetCell(c).StringCellValue));
-                Assert.Equal(new[] { "가나", "다라", "마바" }, Enumerable.Range(0, sheet.LastRowNum + 1).Select(r => sheet.GetRow(r).GetCell(1).StringCellValue));
+                Assert.Equal(new[] { "가나", "다라", "마바", "사아" }, Enumerable.Range(0, sheet.LastRowNum + 1).Select(r => sheet.GetRow(r).GetCell(1).StringCellValue));
             }
 
             Exec("update gogakmng set gogaknm = '옛이름' where gogakno = 'C1'");
@@ -172,7 +175,8 @@ namespace Tests
             Assert.Equal("가나/010-1111-2222/서울시 101호", One("select concat_ws('/', gogaknm, mobile, address) from gogakmng where gogakno = 'C1'"));
             Assert.Equal("다라/010-3333-4444/부산시 ", One("select concat_ws('/', gogaknm, mobile, address) from gogakmng where delyn = 'N' and gogakno <> 'C2' and gogaknm = '다라'"));
             Assert.Equal("11100000000", One("select mobile from gogakmng where gogakno <> 'C3' and gogaknm = '마바'"));
-            Assert.Equal("5", One("select count(*) from gogakmng"));
+            Assert.Equal("15881234", One("select mobile from gogakmng where gogakno = 'C4'"));
+            Assert.Equal("6", One("select count(*) from gogakmng"));
         }
 
         [Fact]

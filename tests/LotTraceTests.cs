@@ -14,7 +14,7 @@ namespace Tests
         }
 
         [Fact]
-        public void A_lot_shows_its_six_steps_and_the_broth_only_after_the_recipe_password()
+        public void A_lot_shows_its_six_steps_the_broth_only_after_the_recipe_password_and_the_next_lot_only_its_own()
         {
             Exec("insert into sealstep (lotno, worker1, endcnt) values ('L0001', '김봉합', '120')");
             Exec("insert into cutstep (lotno, piece) values ('L0001', '24')");
@@ -42,6 +42,12 @@ namespace Tests
             Click(f, "btnOk_Click");
             Assert.False(cover.Visible);
             Assert.Single(Dialogs.Messages);
+
+            Get<Control>(f, "tbLotNo").Text = "L0002";
+            Call(f, "tbLotNo_KeyUp", f, new KeyEventArgs(Keys.Return));
+            Assert.Equal("", Get<Control>(f, "lbDaikonCnt").Text);
+            Assert.Equal("", Shown(f, 4, "lbWLotNoPorr") + Get<Control>(f, "lbRiceCnt").Text);
+            Assert.Equal("", Shown(f, 0, "lbLotNoSeal") + Get<Control>(f, "lbWorker1").Text);
         }
     }
 }

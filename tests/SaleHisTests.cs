@@ -160,5 +160,22 @@ namespace Tests
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void Shipping_export_keeps_one_line_a_send_date_and_takes_orders_without_a_sender()
+        {
+            Exec(@"insert into sangpum (sangpumcode, sangpumnm, tak1, tak2, tak3) values
+                   ('S00000001', '배', '배', '1', '개'), ('S00000002', '사과', '사과', '1', 'kg'), ('S00000003', '포도', '포도', '1', '상자')");
+            Sale("P1", 1, "김철수", "홍길동", "S00000001", "배");
+            Sale("P2", 1, "김철수", "홍길동", "S00000002", "사과", senddt: DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"));
+            Sale("P3", 1, "김철수", "홍길동", "S00000003", "포도");
+            Sale("P4", 1, null, "임꺽정", "S00000001", "배");
+            frmSaleHis f = Open<frmSaleHis>();
+            Assert.Equal(new[] { "P1", "P2", "P3", "P4" }, Column(f, 25));
+            Dialogs.FileName = Path.Combine(Line, "ship.xlsx");
+
+            Click(f, "btnExcel_Click");
+            Assert.Equal(new[] { "P1,P3", "P2", "P4" }, Get<List<frmSaleHis.saleTak>>(f, "_st").Select(s => s.saleno).OrderBy(s => s));
+        }
     }
 }

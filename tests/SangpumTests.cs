@@ -102,7 +102,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Copy_puts_a_routes_products_on_another_and_first_deletes_the_targets_own()
+        public void Copy_puts_a_routes_products_on_another_or_itself_and_first_deletes_the_targets_own()
         {
             Product("S00000001", "배", Phone, 2);
             Product("S00000002", "사과", Phone, 1);
@@ -121,6 +121,10 @@ namespace Tests
             Assert.Equal("사과,참외", Names(Net));
             Assert.Equal("사과,배", Names(Net, "Y"));
             Assert.Equal("사과,참외", Names(Phone));
+
+            Copy(form, Phone);
+            Assert.Equal("사과,참외", Names(Phone));
+            Assert.Equal("0", One("select count(*) from sangpum where route = @p0 and delyn = 'N' and sangpumcode in ('S00000001', 'S00000002')", Phone));
         }
     }
 }
