@@ -14,11 +14,11 @@ namespace obvalor
             // Image index 0 marks a group root and 1 marks a leaf. This holds for every tree here.
             TreeNode tnRoot = new TreeNode("고객관리", 0, 0);
 
-            TreeNode tn_pos = new TreeNode("고객등록", 1, 1);
-            TreeNode tn_van = new TreeNode("고객조회", 1, 1);
+            TreeNode tn_gogakadd = new TreeNode("고객등록", 1, 1);
+            TreeNode tn_gogaksearch = new TreeNode("고객조회", 1, 1);
 
-            tnRoot.Nodes.Add(tn_pos);
-            tnRoot.Nodes.Add(tn_van);
+            tnRoot.Nodes.Add(tn_gogakadd);
+            tnRoot.Nodes.Add(tn_gogaksearch);
 
             return tnRoot;
         }
@@ -42,14 +42,14 @@ namespace obvalor
             TreeNode tn_salehis = new TreeNode("판매내역", 1, 1);
             TreeNode tn_salerecept = new TreeNode("구매관리", 1, 1);
             TreeNode tn_sangpummng = new TreeNode("상품관리", 1, 1);
-            TreeNode tn_signmaterial = new TreeNode("출고관리", 1, 1);
+            TreeNode tn_deliverymng = new TreeNode("출고관리", 1, 1);
             TreeNode tn_statistic = new TreeNode("통계관리", 1, 1);
 
             tnRoot.Nodes.Add(tn_sale);
             tnRoot.Nodes.Add(tn_salehis);
             tnRoot.Nodes.Add(tn_salerecept);
             tnRoot.Nodes.Add(tn_sangpummng);
-            tnRoot.Nodes.Add(tn_signmaterial);
+            tnRoot.Nodes.Add(tn_deliverymng);
             tnRoot.Nodes.Add(tn_statistic);
 
             return tnRoot;

@@ -258,7 +258,7 @@ namespace obvalor
         public static string GogakNo()
         {
             string gogakNo = string.Empty;
-            string sNo = string.Empty;
+            string sSql = string.Empty;
             DateTime NowTime = DateTime.Now;
 
             using (CommonModule.DbManager db = new CommonModule.DbManager())
@@ -267,7 +267,7 @@ namespace obvalor
                 // position 8 starts the sequence. For example, C20230600042 gives "00042"+1 = 43.
                 // Only the current month's numbers are read, so the sequence starts again each
                 // month.
-                sNo = $@"select 
+                sSql = $@"select 
 	                        substr(gogakno, 8, 5)+1 as CNO 
                         from 
 	                        gogakmng
@@ -276,7 +276,7 @@ namespace obvalor
                         order by 
 	                        gogakno DESC
                         limit 1";
-                MySql.Data.MySqlClient.MySqlDataReader dr = db.Select(sNo);
+                MySql.Data.MySqlClient.MySqlDataReader dr = db.Select(sSql);
                 while (dr.Read())
                 {
                     // The addition yields a number, and D5 puts the leading zeros back: 43 becomes
@@ -306,21 +306,21 @@ namespace obvalor
         public static string SangpumCode()
         {
             string sangpumCode = string.Empty;
-            string sNo = string.Empty;
+            string sSql = string.Empty;
 
             using (CommonModule.DbManager db = new CommonModule.DbManager())
             {
                 // Product codes are S + 8 digits with no date part. Because the width is fixed,
                 // the descending text sort finds the highest. For example, S00000123 gives 124,
                 // then S00000124.
-                sNo = $@"select 
+                sSql = $@"select 
                             substring(sangpumcode, 2, 8)+1 as SNO
                         from
                             sangpum
                         order by
                             sangpumcode desc
                         limit 1 ";
-                MySql.Data.MySqlClient.MySqlDataReader dr = db.Select(sNo);
+                MySql.Data.MySqlClient.MySqlDataReader dr = db.Select(sSql);
                 while (dr.Read())
                 {
                     // D8 puts back the leading zeros that the numeric +1 drops.
@@ -348,14 +348,14 @@ namespace obvalor
         public static string PanmaeCode()
         {
             string saleCode = string.Empty;
-            string sNo = string.Empty;
+            string sSql = string.Empty;
             DateTime NowTime = DateTime.Now;
 
             using (CommonModule.DbManager db = new CommonModule.DbManager())
             {
                 // This follows the GogakNo pattern with prefix P: P + yyyyMM + a 5-digit sequence
                 // that starts again each month.
-                sNo = $@"select 
+                sSql = $@"select 
 	                        substr(saleno, 8, 5)+1 as PNO 
                         from 
 	                        sale
@@ -364,7 +364,7 @@ namespace obvalor
                         order by 
 	                        saleno DESC
                         limit 1";
-                MySql.Data.MySqlClient.MySqlDataReader dr = db.Select(sNo);
+                MySql.Data.MySqlClient.MySqlDataReader dr = db.Select(sSql);
                 while (dr.Read())
                 {
                     saleCode = Convert.ToInt32(dr["PNO"]).ToString("D5");
@@ -391,7 +391,7 @@ namespace obvalor
         /// <returns></returns>
         public static string CodeNmToCd(string cdNm)
         {
-            string list = string.Empty;
+            string code = string.Empty;
             string sSql = string.Empty;
 
             using (CommonModule.DbManager db = new CommonModule.DbManager())
@@ -408,12 +408,12 @@ namespace obvalor
                 MySql.Data.MySqlClient.MySqlDataReader dr = db.Select(sSql);
                 while (dr.Read())
                 {
-                    list = $@"{dr["code"]}";
+                    code = $@"{dr["code"]}";
                 }
                 dr.Close();
             }
 
-            return list;
+            return code;
         }
 
         /// <summary>
@@ -424,7 +424,7 @@ namespace obvalor
         /// <returns></returns>
         public static string CodeCdToNm(string cdm, string cds)
         {
-            string list = string.Empty;
+            string codeNm = string.Empty;
             string sSql = string.Empty;
 
             using (CommonModule.DbManager db = new CommonModule.DbManager())
@@ -440,12 +440,12 @@ namespace obvalor
                 MySql.Data.MySqlClient.MySqlDataReader dr = db.Select(sSql);
                 while (dr.Read())
                 {
-                    list = $@"{dr["cdnm"]}";
+                    codeNm = $@"{dr["cdnm"]}";
                 }
                 dr.Close();
             }
 
-            return list;
+            return codeNm;
         }
 
         /// <summary>
@@ -455,7 +455,7 @@ namespace obvalor
         /// <returns></returns>
         public static string GogakNoToNm(string gogakNo)
         {
-            string list = string.Empty;
+            string gogakNm = string.Empty;
             string sSql = string.Empty;
 
             using (CommonModule.DbManager db = new CommonModule.DbManager())
@@ -465,12 +465,12 @@ namespace obvalor
                 MySql.Data.MySqlClient.MySqlDataReader dr = db.Select(sSql);
                 while (dr.Read())
                 {
-                    list = $@"{dr["gogaknm"]}";
+                    gogakNm = $@"{dr["gogaknm"]}";
                 }
                 dr.Close();
             }
 
-            return list;
+            return gogakNm;
         }
 
         /// <summary>
@@ -500,13 +500,13 @@ namespace obvalor
                     {
                         // UseOOXMLFormat writes xlsx. Without it the binary .xls format is
                         // written.
-                        spread.SaveExcel($@"{strFileName}", FarPoint.Excel.ExcelSaveFlags.SaveAsViewed |
+                        spread.SaveExcel(strFileName, FarPoint.Excel.ExcelSaveFlags.SaveAsViewed |
                         FarPoint.Excel.ExcelSaveFlags.UseOOXMLFormat |
                         FarPoint.Excel.ExcelSaveFlags.SaveBarcodeAsImage);
                     }
                     else
                     {
-                        spread.SaveExcel($@"{strFileName}", FarPoint.Excel.ExcelSaveFlags.SaveAsViewed |
+                        spread.SaveExcel(strFileName, FarPoint.Excel.ExcelSaveFlags.SaveAsViewed |
         FarPoint.Excel.ExcelSaveFlags.SaveBarcodeAsImage);
                     }
                         

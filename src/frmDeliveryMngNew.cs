@@ -37,12 +37,11 @@ namespace obvalor
             string[] dayOffName;
             getRedDay(DateTime.Now.Year, DateTime.Now.Month, out dayOff, out dayOffName);
 
-            DateTime tempNewYear = DateTime.Now;
-            customCalendar1.goToDateWithNoEvent(dayOff, dayOffName, tempNewYear);
+            customCalendar1.goToDateWithNoEvent(dayOff, dayOffName, DateTime.Now);
             #endregion
         }
 
-        private void getRedDay(int year, int month ,out int[] no, out string[] name1)
+        private void getRedDay(int year, int month ,out int[] no, out string[] name)
         {
             // DoEvent reads _currentYear and _currentMonth rather than the year and month
             // parameters, so callers set those fields before calling this.
@@ -117,7 +116,7 @@ namespace obvalor
             }
 
             no = dayOffNo.ToArray();
-            name1 = dayOffName.ToArray();
+            name = dayOffName.ToArray();
         }
 
         private void DoEvent()
@@ -168,7 +167,7 @@ namespace obvalor
 
         #region 음력구하기
 
-        private DateTime convertKoreanMonth2(DateTime dt)
+        private DateTime convertSolarToKoreanMonth(DateTime dt)
         {
             int y, m, d, n;
             bool IsLeapMonth = false;
@@ -187,7 +186,7 @@ namespace obvalor
                 if (m >= n) m
                         -= 1;
             }
-            return new DateTime(int.Parse(y.ToString()), int.Parse(m.ToString()), int.Parse(d.ToString()));
+            return new DateTime(y, m, d);
         }
 
         /// <summary>
@@ -211,7 +210,7 @@ namespace obvalor
             try
             {
                 // This is a trial conversion. Only its exception matters, and the value is rebuilt
-                // on line 194.
+                // below.
                 kc.ToDateTime(n음력년, n음력월, n음력일, 0, 0, 0, 0);
             }
             catch
@@ -226,8 +225,6 @@ namespace obvalor
         #region 인쇄하기
         private Bitmap PrintPanel(Control pnl)
         {
-            PrintDialog PD = new PrintDialog();
-
             Bitmap printobj;
             printobj = new Bitmap(pnl.Width, pnl.Height);
             printobj.SetResolution(300, 300);

@@ -145,7 +145,7 @@ namespace obvalor
                         dupchk = db.SelectOne(strQuery, new string[] { "cnt" });
                         // The count is overwritten with the "DUP" marker, which both the insert
                         // guard and the result message test.
-                        if (dupchk != null && !string.IsNullOrEmpty(dupchk[0]) && int.Parse(dupchk[0].ToString()) > 0)
+                        if (dupchk != null && !string.IsNullOrEmpty(dupchk[0]) && int.Parse(dupchk[0]) > 0)
                         {
                             dupchk[0] = "DUP";
                         }
@@ -154,7 +154,7 @@ namespace obvalor
                     {
                         strQuery = "select count(*) as cnt from gogakmng where replace(phone,'-','') = '" + MySqlHelper.EscapeString(phone.Trim().Replace("-", "")) + "' and delyn = 'N'";
                         dupchk = db.SelectOne(strQuery, new string[] { "cnt" });
-                        if (dupchk != null && !string.IsNullOrEmpty(dupchk[0]) && int.Parse(dupchk[0].ToString()) > 0)
+                        if (dupchk != null && !string.IsNullOrEmpty(dupchk[0]) && int.Parse(dupchk[0]) > 0)
                         {
                             dupchk[0] = "DUP";
                         }

@@ -42,7 +42,7 @@ namespace obvalor
             this.metroLabel2 = new MetroFramework.Controls.MetroLabel();
             this.btnExcel = new MetroFramework.Controls.MetroButton();
             this.btnExcelGogakAdd = new MetroFramework.Controls.MetroButton();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnGogakBulkAdd = new System.Windows.Forms.Button();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.metroLabel12 = new MetroFramework.Controls.MetroLabel();
             this.btnGogakAdd = new MetroFramework.Controls.MetroButton();
@@ -288,7 +288,7 @@ namespace obvalor
             // 
             // panel9
             // 
-            this.panel9.Controls.Add(this.button1);
+            this.panel9.Controls.Add(this.btnGogakBulkAdd);
             this.panel9.Controls.Add(this.btnExcelGogakAdd);
             this.panel9.Controls.Add(this.btnExcel);
             this.panel9.Controls.Add(this.metroLabel2);
@@ -335,15 +335,15 @@ namespace obvalor
             this.btnExcelGogakAdd.UseSelectable = true;
             this.btnExcelGogakAdd.Click += new System.EventHandler(this.btnExcelGogakAdd_Click);
             // 
-            // button1
+            // btnGogakBulkAdd
             // 
-            this.button1.Location = new System.Drawing.Point(340, 8);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(100, 30);
-            this.button1.TabIndex = 9;
-            this.button1.Text = "고객일괄등록";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnGogakBulkAdd.Location = new System.Drawing.Point(340, 8);
+            this.btnGogakBulkAdd.Name = "btnGogakBulkAdd";
+            this.btnGogakBulkAdd.Size = new System.Drawing.Size(100, 30);
+            this.btnGogakBulkAdd.TabIndex = 9;
+            this.btnGogakBulkAdd.Text = "고객일괄등록";
+            this.btnGogakBulkAdd.UseVisualStyleBackColor = true;
+            this.btnGogakBulkAdd.Click += new System.EventHandler(this.btnGogakBulkAdd_Click);
             // 
             // panel2
             // 

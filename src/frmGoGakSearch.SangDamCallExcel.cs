@@ -323,7 +323,7 @@ namespace obvalor
             Common.callTimerInterval = int.Parse(time);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnGogakBulkAdd_Click(object sender, EventArgs e)
         {
             string query = string.Empty;
             string mob = string.Empty;
@@ -338,11 +338,9 @@ namespace obvalor
             {
                 filename = ofd.FileName;
 
-                string[] split = filename.Split('.');
-                
                 try
                 {
-                    fpSpread3.OpenExcel(string.Format("{0}", filename), FarPoint.Excel.ExcelOpenFlags.DoNotAdjustHeaderAndFooterMargins);
+                    fpSpread3.OpenExcel(filename, FarPoint.Excel.ExcelOpenFlags.DoNotAdjustHeaderAndFooterMargins);
                     fpSpread3.Visible = true;
 
                     if (fpSpread3.ActiveSheet.RowCount <= 0) return;
@@ -434,16 +432,16 @@ namespace obvalor
 
             string filename = "";
 
-            SaveFileDialog ofd = new SaveFileDialog();
-            ofd.Title = "저장 경로를 지정하세요.";
-            ofd.OverwritePrompt = true;
-            ofd.Filter = "통합문서 (*.xlsx)|*.xlsx|엑셀 97-2003 통합문서 (*.xls)|*.xls";
-            ofd.FileName = "고객현황_" + DateTime.Now.ToString("yyyy_MM_dd_HHmm") + ".xlsx";
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Title = "저장 경로를 지정하세요.";
+            saveFileDialog.OverwritePrompt = true;
+            saveFileDialog.Filter = "통합문서 (*.xlsx)|*.xlsx|엑셀 97-2003 통합문서 (*.xls)|*.xls";
+            saveFileDialog.FileName = "고객현황_" + DateTime.Now.ToString("yyyy_MM_dd_HHmm") + ".xlsx";
 
-            if (ofd.ShowDialog() == DialogResult.OK)
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 //파일경로 + 파일명
-                filename = ofd.FileName;
+                filename = saveFileDialog.FileName;
 
                 string[] split = filename.Split('.');
 
@@ -452,11 +450,11 @@ namespace obvalor
                     //엑셀 2007 형식으로 내보내기
                     if (split[split.Length - 1].Equals("xlsx"))
                     {
-                        fpSpread5.SaveExcel(string.Format("{0}", filename), ExcelSaveFlags.SaveAsViewed | ExcelSaveFlags.UseOOXMLFormat);
+                        fpSpread5.SaveExcel(filename, ExcelSaveFlags.SaveAsViewed | ExcelSaveFlags.UseOOXMLFormat);
                     }
                     else //액셀 2003 형식(xls)
                     {
-                        fpSpread5.SaveExcel(string.Format("{0}", filename), ExcelSaveFlags.SaveAsViewed);
+                        fpSpread5.SaveExcel(filename, ExcelSaveFlags.SaveAsViewed);
                     }
                     
                     MessageBox.Show("완료되었습니다.", Common.msgBoxExtitle);
@@ -492,7 +490,7 @@ namespace obvalor
                 {
                     fpSpread4_Sheet1.RowCount = 0;
 
-                    fpSpread4.OpenExcel(string.Format("{0}", filename), FarPoint.Excel.ExcelOpenFlags.DoNotAdjustHeaderAndFooterMargins);
+                    fpSpread4.OpenExcel(filename, FarPoint.Excel.ExcelOpenFlags.DoNotAdjustHeaderAndFooterMargins);
 
                     if (fpSpread4.ActiveSheet.RowCount <= 0) return;
 
@@ -502,7 +500,7 @@ namespace obvalor
                         {
                             phone = fpSpread4_Sheet1.Cells[i, 0].Text.Replace("-", "");
                             gogakname = MySqlHelper.EscapeString(fpSpread4_Sheet1.Cells[i, 1].Text.Trim());
-                            addr = MySqlHelper.EscapeString(fpSpread4_Sheet1.Cells[i, 2].Text); ;
+                            addr = MySqlHelper.EscapeString(fpSpread4_Sheet1.Cells[i, 2].Text);
                             
 
                             gogakno = string.Empty;

@@ -122,7 +122,7 @@ namespace obvalor
         private MetroFramework.Controls.MetroButton btnDlvMng;
         private FarPoint.Win.Spread.FpSpread fpSpread3;
         private FarPoint.Win.Spread.SheetView fpSpread3_Sheet1;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnGogakBulkAdd;
         private MetroFramework.Controls.MetroButton btnExcel;
         private MetroFramework.Controls.MetroTextBox tbReSale;
         private MetroFramework.Controls.MetroLabel metroLabel31;
@@ -244,8 +244,8 @@ namespace obvalor
             }                 
             string nm = Func.nullToPer(tbSearchNm.Text, 0);          
             string grade = Func.nullToPer(cbSearchGrade.SelectedValue.ToString(), 1);
-            string gogakType2 = Func.nullToPer(cbbSearchGogakType.SelectedValue.ToString(), 1);
-            string addr2 = Func.nullToPer(tbSearchAddr.Text, 0);
+            string gogakType = Func.nullToPer(cbbSearchGogakType.SelectedValue.ToString(), 1);
+            string addr = Func.nullToPer(tbSearchAddr.Text, 0);
 
             using (DbManager db = new DbManager())
             {
@@ -262,8 +262,8 @@ namespace obvalor
                             gogaknm like '%" + SqlText(nm) + @"%' and
                             (replace(mobile,'-','') like '%" + SqlText(mobile) + @"' or replace(phone,'-','') like '%" + SqlText(mobile) + @"')  and
                             gogakgrade like '" + SqlText(grade) + @"' and
-                            gogaktype like '" + SqlText(gogakType2) + @"' and
-                            address like '%" + SqlText(addr2) + @"%' and
+                            gogaktype like '" + SqlText(gogakType) + @"' and
+                            address like '%" + SqlText(addr) + @"%' and
                             delyn = 'N' 
                         order by
                             (CASE 
@@ -330,8 +330,8 @@ namespace obvalor
             }
             string nm = Func.nullToPer(tbSearchNm.Text, 0);
             string grade = Func.nullToPer(cbSearchGrade.SelectedValue.ToString(), 1);
-            string gogakType2 = Func.nullToPer(cbbSearchGogakType.SelectedValue.ToString(), 1);
-            string addr2 = Func.nullToPer(tbSearchAddr.Text, 0);
+            string gogakType = Func.nullToPer(cbbSearchGogakType.SelectedValue.ToString(), 1);
+            string addr = Func.nullToPer(tbSearchAddr.Text, 0);
 
             using (DbManager db = new DbManager())
             {
@@ -345,8 +345,8 @@ namespace obvalor
                             gogaknm like '%" + SqlText(nm) + @"%' and
                             (replace(mobile,'-','') like '%" + SqlText(mobile) + @"' or replace(phone,'-','') like '%" + SqlText(mobile) + @"')  and
                             gogakgrade like '" + SqlText(grade) + @"' and
-                            gogaktype like '" + SqlText(gogakType2) + @"' and
-                            address like '%" + SqlText(addr2) + @"%' and
+                            gogaktype like '" + SqlText(gogakType) + @"' and
+                            address like '%" + SqlText(addr) + @"%' and
                             delyn = 'N' 
                         order by
                             (CASE 
@@ -360,9 +360,7 @@ namespace obvalor
                 _dsUser.Tables["gogakexcel"].Clear();
             _adptUser.Fill(_dsUser, "gogakexcel");
 
-            //get the active sheet. We are assuming only one data is loaded.
-            FpSpread mySpread = fpSpread5;
-            mySpread.ActiveSheet.DataSource = _dsUser.Tables["gogakexcel"];
+            fpSpread5.ActiveSheet.DataSource = _dsUser.Tables["gogakexcel"];
         }
 
         /// <summary>
@@ -751,7 +749,7 @@ namespace obvalor
                         obj = db.SelectOne(sql, new string[] { "cnt" });
                         if (obj != null && !string.IsNullOrEmpty(obj[0]))
                         {
-                            if (Int32.Parse(obj[0].ToString()) > 0)
+                            if (Int32.Parse(obj[0]) > 0)
                             {
                                 obj[0] = "DUP";
                             }
@@ -768,7 +766,7 @@ namespace obvalor
                         obj = db.SelectOne(sql, new string[] { "cnt" });
                         if (obj != null && !string.IsNullOrEmpty(obj[0]))
                         {
-                            if (Int32.Parse(obj[0].ToString()) > 0)
+                            if (Int32.Parse(obj[0]) > 0)
                             {
                                 obj[0] = "DUP";
                             }

@@ -371,12 +371,12 @@ namespace obvalor
             strQry = @"select userid from usermng where userid = 'recipe' and USERPWD = PASSWORD('" + EscapeSql(tbPass.Text.Trim()) + "')";
             using (DbManager dbm = new DbManager())
             {
-                if(dbm.SelectLastOne(strQry, "userid").ToString().Equals("recipe"))
+                if(dbm.SelectLastOne(strQry, "userid").Equals("recipe"))
                     pnSecretBox.Visible = false;
                 else
                 {
                     tbPass.Text = string.Empty;
-                    MessageBox.Show("정확한 정보가 아닙니다.", "알림");
+                    MessageBox.Show("정확한 정보가 아닙니다.", Common.msgBoxExtitle);
                 }
             }
         }

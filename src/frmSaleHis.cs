@@ -305,7 +305,7 @@ namespace obvalor
                                 insert into 
                                     stockhis (lotno, syear, smonth, sday, gubun, type, pstockcnt, incnt, outcnt, stockcnt, isdt, unit)
                                     values('SP', '{0}', '{1}', '{2}', 'O', 'SP', {3}, 0, {4}, {5}, now(), '{6}')
-                                        ", dt.Year.ToString(), dt.Month.ToString(), dt.Day.ToString() , result[0], result[2], int.Parse(result[0].ToString()) - int.Parse(result[2].ToString()), MySqlHelper.EscapeString(result[1]) );
+                                        ", dt.Year.ToString(), dt.Month.ToString(), dt.Day.ToString() , result[0], result[2], int.Parse(result[0]) - int.Parse(result[2]), MySqlHelper.EscapeString(result[1]) );
                             }
                             else
                             {
@@ -313,7 +313,7 @@ namespace obvalor
                                 insert into 
                                     stockhis (lotno, syear, smonth, sday, gubun, type, pstockcnt, incnt, outcnt, stockcnt, isdt, unit)
                                     values('SP', '{0}', '{1}', '{2}', 'R', 'SP', {3}, {4}, 0, {5}, now(), '{6}')
-                                        ", dt.Year.ToString(), dt.Month.ToString(), dt.Day.ToString(), result[0], result[2], int.Parse(result[0].ToString()) + int.Parse(result[2].ToString()), MySqlHelper.EscapeString(result[1]));
+                                        ", dt.Year.ToString(), dt.Month.ToString(), dt.Day.ToString(), result[0], result[2], int.Parse(result[0]) + int.Parse(result[2]), MySqlHelper.EscapeString(result[1]));
                             }
 
                             // Any parse or insert failure is swallowed by the empty catch, so
@@ -347,7 +347,7 @@ namespace obvalor
 
             sales_dt_start = dtSearchStart.Text;
             sales_dt_end = dtSearchEnd.Text;
-            // nullToPer appears to turn a blank filter into "%", which makes the LIKE clauses
+            // nullToPer turns a blank filter into "%", which makes the LIKE clauses
             // below match everything.
             senddt_s = Func.nullToPer(tbSearchSendDtStart.Text.Trim(), 0);
             senddt_e = Func.nullToPer(tbSearchSendDtEnd.Text.Trim(), 0);
@@ -379,14 +379,14 @@ namespace obvalor
                    preSangpumnm = string.Empty,
                    preOpCnt = string.Empty;
 
-            string[] st = null;
+            string[] segments = null;
 
             int addCnt = 0;
             int index = 0;
 
             int cnt = 0;
 
-            string ee = "0";
+            string takCnt = "0";
 
             string dtS = string.Empty;
 
@@ -482,9 +482,9 @@ namespace obvalor
                         {
                             try
                             {
-                                st = _st[index - 1].taknm.Split(';');
+                                segments = _st[index - 1].taknm.Split(';');
 
-                                if (st.Length > 1)
+                                if (segments.Length > 1)
                                 {
                                     // The running total is totalcnt plus tak2 times salecnt.
                                     // Example: totalcnt 4, tak2 2, salecnt 3 gives 10.
@@ -497,12 +497,12 @@ namespace obvalor
                                     // Only the last ';'-separated segment is rebuilt with the new
                                     // total; earlier segments belong to other products in the same
                                     // line.
-                                    st[st.Length - 1] = dr["tak1"].ToString() + addCnt.ToString() + dr["tak3"].ToString();
+                                    segments[segments.Length - 1] = dr["tak1"].ToString() + addCnt.ToString() + dr["tak3"].ToString();
                                     _st[index - 1].taknm = string.Empty;
 
-                                    for (int i = 0; i < st.Length; i++)
+                                    for (int i = 0; i < segments.Length; i++)
                                     {
-                                        _st[index - 1].taknm += st[i] + ";";
+                                        _st[index - 1].taknm += segments[i] + ";";
                                     }
 
                                     _st[index - 1].taknm = _st[index - 1].taknm.TrimEnd(';');
@@ -547,16 +547,16 @@ namespace obvalor
                                 _st[index - 1].taknm2 = (int.Parse(Func.nullTozero(dr["tak2"].ToString())) * int.Parse(Func.nullTozero(dr["salecnt"].ToString()))).ToString();
                                 _st[index - 1].taknm3 = dr["tak3"].ToString();
 
-                                ee = (int.Parse(Func.nullTozero(dr["tak2"].ToString())) * int.Parse(Func.nullTozero(dr["salecnt"].ToString()))).ToString();
+                                takCnt = (int.Parse(Func.nullTozero(dr["tak2"].ToString())) * int.Parse(Func.nullTozero(dr["salecnt"].ToString()))).ToString();
 
                                 // A zero quantity is left out of the label, showing only tak1 and
                                 // tak3, and counts as 0 in totalcnt.
-                                if (ee.Equals("0")) ee = string.Empty;
+                                if (takCnt.Equals("0")) takCnt = string.Empty;
 
-                                _st[index - 1].taknm += ";" + dr["tak1"].ToString() + " " + ee + dr["tak3"].ToString();
+                                _st[index - 1].taknm += ";" + dr["tak1"].ToString() + " " + takCnt + dr["tak3"].ToString();
                                 _st[index - 1].saleno += "," + dr["saleno"].ToString();
                                 _st[index - 1].totalprice = _st[index - 1].totalprice + int.Parse(Func.nullTozero(dr["salepanmaega"].ToString()));
-                                _st[index - 1].totalcnt = string.IsNullOrEmpty(ee) ? 0 : int.Parse(ee);
+                                _st[index - 1].totalcnt = string.IsNullOrEmpty(takCnt) ? 0 : int.Parse(takCnt);
                             }
                             catch (Exception)
                             {
@@ -573,11 +573,11 @@ namespace obvalor
 
                     try
                     {
-                        // ee is tak2 times salecnt, so the label quantity is a count in tak units,
+                        // takCnt is tak2 times salecnt, so the label quantity is a count in tak units,
                         // not a count of orders.
-                        ee = (int.Parse(Func.nullTozero(dr["tak2"].ToString())) * int.Parse(Func.nullTozero(dr["salecnt"].ToString()))).ToString();
+                        takCnt = (int.Parse(Func.nullTozero(dr["tak2"].ToString())) * int.Parse(Func.nullTozero(dr["salecnt"].ToString()))).ToString();
 
-                        if (ee.Equals("0")) ee = string.Empty;
+                        if (takCnt.Equals("0")) takCnt = string.Empty;
 
                         // A new line is added only if every parse succeeds; if not, index is not
                         // advanced, and later rows with the same keys update whichever line came
@@ -603,13 +603,13 @@ namespace obvalor
                             taknm2_1 = string.Empty,
                             taknm2_2 = string.Empty,
                             taknm2_3 = string.Empty,
-                            taknm = dr["tak1"].ToString() + " " + ee + dr["tak3"].ToString(),
+                            taknm = dr["tak1"].ToString() + " " + takCnt + dr["tak3"].ToString(),
                             salememo = dr["salememo"].ToString(),
                             gogakgrade = dr["gogakgrade"].ToString(),
                             excelseq = int.Parse(Func.nullTozero(dr["excelseq"].ToString())),
                             saleinvoice = dr["saleinvoice"].ToString(),
                             totalprice = int.Parse(Func.nullTozero(dr["salepanmaega"].ToString())),
-                            totalcnt = string.IsNullOrEmpty(ee) ? 0 : int.Parse(ee)
+                            totalcnt = string.IsNullOrEmpty(takCnt) ? 0 : int.Parse(takCnt)
                         });
 
                         index++;
@@ -684,16 +684,16 @@ namespace obvalor
             fpSpread3.ActiveSheet.Protect = false;
 
             string FileName = "";
-            SaveFileDialog xpls = new SaveFileDialog();
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
 
-            xpls.Title = "저장 경로를 지정하세요.";
-            xpls.OverwritePrompt = true;  // 덮어 쓰기 경고 표시    
-            xpls.Filter = "통합문서 (*.xlsx)|*.xlsx|엑셀 97-2003 통합문서 (*.xls)|*.xls";
-            xpls.FileName = "판매내역현황_" + DateTime.Now.ToString("yyyy_MM_dd_HHmm") + ".xlsx";
+            saveFileDialog.Title = "저장 경로를 지정하세요.";
+            saveFileDialog.OverwritePrompt = true;  // 덮어 쓰기 경고 표시    
+            saveFileDialog.Filter = "통합문서 (*.xlsx)|*.xlsx|엑셀 97-2003 통합문서 (*.xls)|*.xls";
+            saveFileDialog.FileName = "판매내역현황_" + DateTime.Now.ToString("yyyy_MM_dd_HHmm") + ".xlsx";
 
-            if (xpls.ShowDialog() == DialogResult.OK)
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                FileName = xpls.FileName;
+                FileName = saveFileDialog.FileName;
 
                 // The format is chosen from the text after the last dot: "xlsx" is saved as OOXML,
                 // and anything else, including .xls, in the older binary format, whatever the case.
@@ -703,11 +703,11 @@ namespace obvalor
                 {
                     if (fn[fn.Length - 1].Equals("xlsx", StringComparison.OrdinalIgnoreCase))
                     {
-                        fpSpread3.SaveExcel(string.Format("{0}", FileName), FarPoint.Excel.ExcelSaveFlags.SaveAsViewed | FarPoint.Excel.ExcelSaveFlags.SaveAsFiltered | FarPoint.Excel.ExcelSaveFlags.UseOOXMLFormat | FarPoint.Excel.ExcelSaveFlags.NoFormulas);
+                        fpSpread3.SaveExcel(FileName, FarPoint.Excel.ExcelSaveFlags.SaveAsViewed | FarPoint.Excel.ExcelSaveFlags.SaveAsFiltered | FarPoint.Excel.ExcelSaveFlags.UseOOXMLFormat | FarPoint.Excel.ExcelSaveFlags.NoFormulas);
                     }
                     else
                     {
-                        fpSpread3.SaveExcel(string.Format("{0}", FileName), FarPoint.Excel.ExcelSaveFlags.SaveAsViewed | FarPoint.Excel.ExcelSaveFlags.SaveAsFiltered | FarPoint.Excel.ExcelSaveFlags.NoFormulas);
+                        fpSpread3.SaveExcel(FileName, FarPoint.Excel.ExcelSaveFlags.SaveAsViewed | FarPoint.Excel.ExcelSaveFlags.SaveAsFiltered | FarPoint.Excel.ExcelSaveFlags.NoFormulas);
                     }
 
                     MessageBox.Show("완료되었습니다.", Common.msgBoxExtitle);
@@ -717,7 +717,7 @@ namespace obvalor
                     MessageBox.Show(e.Message);
                 }
             }
-            xpls.Dispose();
+            saveFileDialog.Dispose();
         }
 
         /// <summary>
@@ -727,7 +727,6 @@ namespace obvalor
         private void fpSpread1_CellClick(object sender, CellClickEventArgs e)
         {
             int row = e.Row;
-            string pw = string.Empty;
 
             // Header clicks give a negative row and are ignored.
             if (row < 0) return;

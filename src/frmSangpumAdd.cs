@@ -66,9 +66,9 @@ namespace obvalor
             string sangpumTak2 = SqlText(tbTak2.Text.Trim());
             string sangpumTak3 = SqlText(tbTak3.Text.Trim());
             string sangpumStandard = SqlText(tbStandard.Text.Trim());
-            string sangpunUnit = SqlText(tbUnit.Text.Trim());
+            string sangpumUnit = SqlText(tbUnit.Text.Trim());
             // An empty display order is stored as "0".
-            string sangpunSeq = SqlText(string.IsNullOrEmpty(tbSeq.Text.Trim()) ? "0" : tbSeq.Text.Trim());
+            string sangpumSeq = SqlText(string.IsNullOrEmpty(tbSeq.Text.Trim()) ? "0" : tbSeq.Text.Trim());
 
             if (string.IsNullOrEmpty(sangpumNm))
             {
@@ -125,7 +125,7 @@ namespace obvalor
 
                         query = $@"insert into sangpum (sangpumcode, sangpumnm, sangpumstock, option1, danga, standard, unit, writer, isdt, delyn, tak1, tak2, tak3, seq, route)
                         values(
-                            '{sangpumCode}','{sangpumNm}', '{sangpumStock}', '{sangpumOption1}', '{sangpumDanga}', '{sangpumStandard}', '{sangpunUnit}', '{SqlText(Common.userName)}', now(), 'N', '{sangpumTak1}', '{sangpumTak2}', '{sangpumTak3}', '{sangpunSeq}', '{SqlText(rt["route"].ToString())}'
+                            '{sangpumCode}','{sangpumNm}', '{sangpumStock}', '{sangpumOption1}', '{sangpumDanga}', '{sangpumStandard}', '{sangpumUnit}', '{SqlText(Common.userName)}', now(), 'N', '{sangpumTak1}', '{sangpumTak2}', '{sangpumTak3}', '{sangpumSeq}', '{SqlText(rt["route"].ToString())}'
                         )";
                         ret = dbManager.Insert(query);
                         if (!ret) break;
@@ -140,7 +140,7 @@ namespace obvalor
                     {
                         query = $@"insert into sangpum (sangpumcode, sangpumnm, sangpumstock, option1, danga, standard, unit, writer, isdt, delyn, tak1, tak2, tak3, seq, route)
                                 values(
-                                    '{sangpumCode}','{sangpumNm}', '{sangpumStock}', '{sangpumOption1}', '{sangpumDanga}', '{sangpumStandard}', '{sangpunUnit}', '{SqlText(Common.userName)}', now(), 'N', '{sangpumTak1}', '{sangpumTak2}', '{sangpumTak3}', '{sangpunSeq}', '{sangpumRoute}'
+                                    '{sangpumCode}','{sangpumNm}', '{sangpumStock}', '{sangpumOption1}', '{sangpumDanga}', '{sangpumStandard}', '{sangpumUnit}', '{SqlText(Common.userName)}', now(), 'N', '{sangpumTak1}', '{sangpumTak2}', '{sangpumTak3}', '{sangpumSeq}', '{sangpumRoute}'
                                 )";
                         ret = dbManager.Insert(query);
                     }

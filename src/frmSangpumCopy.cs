@@ -59,8 +59,7 @@ namespace obvalor
             string route = cbbRoute.SelectedValue.ToString();
             string _code = string.Empty;
             string _cnt = "0";
-            // This local shadows the field _route inside this method.
-            string _route = string.Empty;
+            string sourceRoute = string.Empty;
 
             if (MessageBox.Show("상품을 복사 하시겠습니까?", Common.msgBoxExtitle, MessageBoxButtons.YesNo) == DialogResult.No) return;
 
@@ -77,14 +76,13 @@ namespace obvalor
                 // Only rows not marked deleted count toward the target already having products.
                 _cnt = _dbman.SelectLastOne(_qry, "cnt");
 
-                // Reads the field set by the caller, not the local of the same name declared
-                // above. The result joins code_m and code_s with a comma; for example, "A" and "1"
-                // give "A,1". That joined text is the source route value matched in sangpum.
+                // Reads the route name set by the caller. The result joins code_m and code_s with a
+                // comma; for example, "A" and "1" give "A,1". That joined text is the source route
+                // value matched in sangpum.
                 _qry = @"select concat(code_m, ',', code_s) as route from codemng_s where CODENAME = '" + SqlEscape(this._route) + @"'";
 
-                // From here on, _route means the source route. route means the target chosen in
-                // the combo.
-                _route = _dbman.SelectLastOne(_qry, "route");
+                // route is the target chosen in the combo.
+                sourceRoute = _dbman.SelectLastOne(_qry, "route");
 
                 // A null or empty count counts as zero, so the copy runs without asking about
                 // existing rows.
@@ -105,7 +103,7 @@ namespace obvalor
 	                        from 
 		                        sangpum
 	                        where
-                                route = '" + SqlEscape(_route) + @"' and 
+                                route = '" + SqlEscape(sourceRoute) + @"' and 
 		                        delyn = 'N'
                         ) a
                         order by 
@@ -160,7 +158,7 @@ namespace obvalor
 	                                    from 
 		                                    sangpum
 	                                    where
-                                            route = '" + SqlEscape(_route) + @"' and 
+                                            route = '" + SqlEscape(sourceRoute) + @"' and 
 		                                    delyn = 'N'
                                     ) a
                                     order by 

@@ -192,7 +192,7 @@ namespace Tests
             frmGoGakSearch form = Open<frmGoGakSearch>();
             Dialogs.FileName = file;
 
-            Click(form, "button1_Click");
+            Click(form, "btnGogakBulkAdd_Click");
             Assert.Empty(Dialogs.Messages);
             Assert.Equal("홍길동/010-5555-6666//부산시/A003,A005;상사//02-777-8888/대구시/A003,A003",
                 One("select group_concat(concat_ws('/', gogaknm, mobile, phone, address, gogakgrade) order by gogakno separator ';') from gogakmng"));
